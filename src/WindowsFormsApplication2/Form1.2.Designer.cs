@@ -225,7 +225,7 @@ namespace WindowsFormsApplication2
             // 
             resources.ApplyResources(this.zamknijToolStripMenuItem, "zamknijToolStripMenuItem");
             this.zamknijToolStripMenuItem.Name = "zamknijToolStripMenuItem";
-            this.zamknijToolStripMenuItem.Click += new System.EventHandler(this.zamknijToolStripMenuItem_Click);
+            this.zamknijToolStripMenuItem.Click += new System.EventHandler(this.zakończToolStripMenuItem_Click);
             // 
             // menuStrip1
             // 

@@ -296,26 +296,26 @@ namespace WindowsFormsApplication2
 					// Convert.ToInt16 on a null string returns 0, so a missing record reads as 0.
 					// A non-numeric value, or one outside -32768..32767, throws and skips the
 					// remaining records.
-					Form1.Wyniki.najW1 = Convert.ToInt16((string)registryKey3.GetValue("najW1"));
-					Form1.Wyniki.najN1 = Convert.ToInt16((string)registryKey3.GetValue("najN1"));
-					Form1.Wyniki.najW2 = Convert.ToInt16((string)registryKey3.GetValue("najW2"));
-					Form1.Wyniki.najN2 = Convert.ToInt16((string)registryKey3.GetValue("najN2"));
-					Form1.Wyniki.najW3 = Convert.ToInt16((string)registryKey3.GetValue("najW3"));
-					Form1.Wyniki.najN3 = Convert.ToInt16((string)registryKey3.GetValue("najN3"));
-					Form1.Wyniki.najW4 = Convert.ToInt16((string)registryKey3.GetValue("najW4"));
-					Form1.Wyniki.najN4 = Convert.ToInt16((string)registryKey3.GetValue("najN4"));
-					Form1.Wyniki.najW5 = Convert.ToInt16((string)registryKey3.GetValue("najW5"));
-					Form1.Wyniki.najN5 = Convert.ToInt16((string)registryKey3.GetValue("najN5"));
-					Form1.Wyniki.najW6 = Convert.ToInt16((string)registryKey3.GetValue("najW6"));
-					Form1.Wyniki.najN6 = Convert.ToInt16((string)registryKey3.GetValue("najN6"));
-					Form1.Wyniki.najW7 = Convert.ToInt16((string)registryKey3.GetValue("najW7"));
-					Form1.Wyniki.najN7 = Convert.ToInt16((string)registryKey3.GetValue("najN7"));
-					Form1.Wyniki.najW8 = Convert.ToInt16((string)registryKey3.GetValue("najW8"));
-					Form1.Wyniki.najN8 = Convert.ToInt16((string)registryKey3.GetValue("najN8"));
-					Form1.Wyniki.najW9 = Convert.ToInt16((string)registryKey3.GetValue("najW9"));
-					Form1.Wyniki.najN9 = Convert.ToInt16((string)registryKey3.GetValue("najN9"));
-					Form1.Wyniki.najW10 = Convert.ToInt16((string)registryKey3.GetValue("najW10"));
-					Form1.Wyniki.najN10 = Convert.ToInt16((string)registryKey3.GetValue("najN10"));
+					Form1.Wyniki.najW1 = Convert.ToInt16((string)registryKey3.GetValue("NajW1"));
+					Form1.Wyniki.najN1 = Convert.ToInt16((string)registryKey3.GetValue("NajN1"));
+					Form1.Wyniki.najW2 = Convert.ToInt16((string)registryKey3.GetValue("NajW2"));
+					Form1.Wyniki.najN2 = Convert.ToInt16((string)registryKey3.GetValue("NajN2"));
+					Form1.Wyniki.najW3 = Convert.ToInt16((string)registryKey3.GetValue("NajW3"));
+					Form1.Wyniki.najN3 = Convert.ToInt16((string)registryKey3.GetValue("NajN3"));
+					Form1.Wyniki.najW4 = Convert.ToInt16((string)registryKey3.GetValue("NajW4"));
+					Form1.Wyniki.najN4 = Convert.ToInt16((string)registryKey3.GetValue("NajN4"));
+					Form1.Wyniki.najW5 = Convert.ToInt16((string)registryKey3.GetValue("NajW5"));
+					Form1.Wyniki.najN5 = Convert.ToInt16((string)registryKey3.GetValue("NajN5"));
+					Form1.Wyniki.najW6 = Convert.ToInt16((string)registryKey3.GetValue("NajW6"));
+					Form1.Wyniki.najN6 = Convert.ToInt16((string)registryKey3.GetValue("NajN6"));
+					Form1.Wyniki.najW7 = Convert.ToInt16((string)registryKey3.GetValue("NajW7"));
+					Form1.Wyniki.najN7 = Convert.ToInt16((string)registryKey3.GetValue("NajN7"));
+					Form1.Wyniki.najW8 = Convert.ToInt16((string)registryKey3.GetValue("NajW8"));
+					Form1.Wyniki.najN8 = Convert.ToInt16((string)registryKey3.GetValue("NajN8"));
+					Form1.Wyniki.najW9 = Convert.ToInt16((string)registryKey3.GetValue("NajW9"));
+					Form1.Wyniki.najN9 = Convert.ToInt16((string)registryKey3.GetValue("NajN9"));
+					Form1.Wyniki.najW10 = Convert.ToInt16((string)registryKey3.GetValue("NajW10"));
+					Form1.Wyniki.najN10 = Convert.ToInt16((string)registryKey3.GetValue("NajN10"));
 					left = (string)registryKey3.GetValue("Vol");
 				}
 				catch
@@ -723,7 +723,7 @@ namespace WindowsFormsApplication2
 					registryKey19 = registryKey19.OpenSubKey("Software\\MWeather", true);
 					// Night records start at -100, below any real temperature, so the first real
 					// reading replaces them.
-					registryKey19.SetValue(text2, -100);
+					registryKey19.SetValue(text2, "-100");
 					registryKey19.Close();
 				}
 				for (int j = 1; j <= 10; j++)
@@ -731,7 +731,7 @@ namespace WindowsFormsApplication2
 					string text3 = "NajW" + Convert.ToString(j);
 					RegistryKey registryKey20 = Registry.CurrentUser;
 					registryKey20 = registryKey20.OpenSubKey("Software\\MWeather", true);
-					registryKey20.SetValue("NajW", -100);
+					registryKey20.SetValue(text3, "-100");
 					registryKey20.Close();
 				}
 				string text4 = "CzasN";
@@ -752,7 +752,7 @@ namespace WindowsFormsApplication2
 					text4 = "CzasW" + Convert.ToString(l);
 					RegistryKey registryKey22 = Registry.CurrentUser;
 					registryKey22 = registryKey22.OpenSubKey("Software\\MWeather", true);
-					registryKey22.SetValue(text5, "");
+					registryKey22.SetValue(text4, "");
 					registryKey22.Close();
 				}
 				RegistryKey registryKey23 = Registry.CurrentUser;

@@ -561,5 +561,13 @@ namespace WindowsFormsApplication2
             MainWorker.Dispose();
 
         }
+
+        private void MainWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+        }
+
+        private void FazaKsiezyca(object sender, EventArgs e)
+        {
+        }
     }
 }

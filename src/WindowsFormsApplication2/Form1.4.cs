@@ -220,7 +220,7 @@ namespace WindowsFormsApplication2
         }
         
         //USTAWIENIA
-        private void ustawieniaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ustawieniaToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             // The settings dialog gets this form so it can apply its changes back here; ShowDialog
             // blocks until the dialog closes.

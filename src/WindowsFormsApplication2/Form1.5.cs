@@ -12,6 +12,44 @@ namespace WindowsFormsApplication2
 {
     public partial class Form1 : Form
     {
+        // Miasto №1
+        private void miasto1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Slot 1 follows the same rules as slot 2: placeholder text means assign, any other
+            // text means select.
+            if (miasto1ToolStripMenuItem.Text == "1. Przypisz")
+            {
+                Miasta.klik = 1;
+                Enabled = false;
+                Form2 form2 = new Form2(this);
+                form2.Show();
+            }
+            else
+            {
+                miasto1ToolStripMenuItem.Font = new Font(miasto1ToolStripMenuItem.Font, FontStyle.Bold);
+                miasto2ToolStripMenuItem.Font = new Font(miasto2ToolStripMenuItem.Font, FontStyle.Regular);
+                miasto3ToolStripMenuItem.Font = new Font(miasto3ToolStripMenuItem.Font, FontStyle.Regular);
+                miasto4ToolStripMenuItem.Font = new Font(miasto4ToolStripMenuItem.Font, FontStyle.Regular);
+                miasto5ToolStripMenuItem.Font = new Font(miasto5ToolStripMenuItem.Font, FontStyle.Regular);
+                miasto6ToolStripMenuItem.Font = new Font(miasto6ToolStripMenuItem.Font, FontStyle.Regular);
+                miasto7ToolStripMenuItem.Font = new Font(miasto7ToolStripMenuItem.Font, FontStyle.Regular);
+                miasto8ToolStripMenuItem.Font = new Font(miasto8ToolStripMenuItem.Font, FontStyle.Regular);
+                miasto9ToolStripMenuItem.Font = new Font(miasto9ToolStripMenuItem.Font, FontStyle.Regular);
+                miasto10ToolStripMenuItem.Font = new Font(miasto10ToolStripMenuItem.Font, FontStyle.Regular);
+                wybierzMiastoToolStripMenuItem.Text = "> " + Miasta.miasto1 + " (zmień)";
+
+                Dane.start = 0;
+                Miasta.wybor = 1;
+
+                button2_Click(sender, e);
+                RegistryKey registry1 = Registry.CurrentUser;
+                registry1 = registry1.OpenSubKey(@"Software\MWeather", true);
+                registry1.SetValue("Wybor", 1);
+                registry1.Close();
+                Wyniki.temp_test1 = 0;
+            }
+        }
+
         // Miasto №2
         private void miasto2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -476,6 +514,10 @@ namespace WindowsFormsApplication2
             // which is modeless.
             Form4 formularz = new Form4();
             formularz.ShowDialog();
+        }
+
+        private void sprawdźAktualizacjeToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
         }
 
 //POMOC I ZGŁOSZENIA BŁĘDU

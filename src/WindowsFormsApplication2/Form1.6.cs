@@ -80,6 +80,74 @@ namespace WindowsFormsApplication2
         }
 
         /// <summary>
+        /// The tray menu's first item does what a left click on the tray icon does.
+        /// </summary>
+        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            this.notifyIcon1_MouseClick(sender, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        }
+
+        /// <summary>
+        /// "Zmień miasto" in the tray menu opens Form2 for the active slot, as a right click on
+        /// that slot does.
+        /// </summary>
+        private void zmieńMiastoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Miasta.klik = Miasta.wybor;
+            base.Enabled = false;
+            Form2 form = new Form2(this);
+            form.Show();
+        }
+
+        /// <summary>
+        /// Before the tray menu opens, its first item is named after the action it will take.
+        /// </summary>
+        private void notifyIcon1_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (base.WindowState == FormWindowState.Minimized)
+            {
+                this.toolStripMenuItem1.Text = "Przywróć";
+            }
+            else
+            {
+                this.toolStripMenuItem1.Text = "Ukryj";
+            }
+        }
+
+        /// <summary>
+        /// The tray tooltip shows the city and its temperature; a NotifyIcon text holds at most
+        /// 63 characters.
+        /// </summary>
+        private void notifyIcon1_MouseMove(object sender, MouseEventArgs e)
+        {
+            string tekst = this.labelMiasto.Text + " " + this.label1.Text;
+            if (tekst.Length > 63)
+            {
+                tekst = tekst.Substring(0, 63);
+            }
+            this.notifyIcon1.Text = tekst;
+            this.notifyIcon2.Text = tekst;
+        }
+
+        /// <summary>
+        /// Timer "data": today's date in labData.
+        /// </summary>
+        private void data_Tick(object sender, EventArgs e)
+        {
+            this.labData.Text = DateTime.Now.ToString("dd.MM.yyyy");
+        }
+
+        /// <summary>
+        /// Timer "timer1" counts the seconds it has been running.
+        /// </summary>
+        private int sekundy;
+
+        private void licz(object sender, EventArgs e)
+        {
+            this.sekundy++;
+        }
+
+        /// <summary>
         /// On each tick both timers are stopped so that no second download starts while
         /// button2_Click is still running. Afterwards only licznik is enabled again; Pobierz stays
         /// off here.

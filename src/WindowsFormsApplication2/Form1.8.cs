@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using System.Diagnostics;
-using WindowsFormsApplication2.Properties;
+using MWEATHERVISTA.Properties;
 using System.Net.Mail;
 using System.Drawing.Imaging;
 
@@ -12,6 +12,14 @@ namespace WindowsFormsApplication2
 {
     public partial class Form1 : Form
     {       
+        public void Obseracja1(object sender, EventArgs e)
+        {
+        }
+
+        public void Obseracja2(object sender, EventArgs e)
+        {
+        }
+
         /// <summary>
         /// Shows the third report in the shared report controls; Obseracja4 and Obseracja5 repeat
         /// the same steps for the fourth and fifth reports, so a change to one should be made in
