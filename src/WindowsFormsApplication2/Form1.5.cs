@@ -520,6 +520,10 @@ namespace WindowsFormsApplication2
         {
         }
 
+        public void SprawdzAktualizacje(bool automatycznie)
+        {
+        }
+
 //POMOC I ZGŁOSZENIA BŁĘDU
         private void ączeniaToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -20,6 +20,10 @@ namespace WindowsFormsApplication2
         {
         }
 
+        public void PobierzObserwacje(object sender, EventArgs e)
+        {
+        }
+
         /// <summary>
         /// Shows the third report in the shared report controls; Obseracja4 and Obseracja5 repeat
         /// the same steps for the fourth and fifth reports, so a change to one should be made in

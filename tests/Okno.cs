@@ -1,0 +1,82 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using WindowsFormsApplication2;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MWeather.Tests
+{
+    /// <summary>Drives Form1 and Form2 the way the program joins them: handlers by name, controls by name.</summary>
+    static class Okno
+    {
+        const BindingFlags Wszystkie = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>Forgets every stored setting, as on a machine where the program never ran.</summary>
+        public static void CzystyRejestr()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(@"Software\MWeather", false);
+        }
+
+        public static T Pole<T>(object forma, string nazwa) => (T)forma.GetType().GetField(nazwa, Wszystkie).GetValue(forma);
+
+        public static object Wywolaj(object forma, string metoda, params object[] argumenty) =>
+            forma.GetType().GetMethod(metoda, Wszystkie).Invoke(forma, argumenty);
+
+        public static void Klik(object forma, string metoda) => Wywolaj(forma, metoda, forma, EventArgs.Empty);
+
+        /// <summary>Shows the form (its Load runs) and lets pending messages through.</summary>
+        public static Form1 Otworz()
+        {
+            var forma = new Form1();
+            forma.Show();
+            Czekaj(() => false, 300);
+            return forma;
+        }
+
+        /// <summary>Pumps the message loop until the condition holds or the time is up.</summary>
+        public static bool Czekaj(Func<bool> warunek, int ms = 15000)
+        {
+            var zegar = Stopwatch.StartNew();
+            while (zegar.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                if (warunek()) return true;
+                System.Threading.Thread.Sleep(20);
+            }
+            return warunek();
+        }
+
+        /// <summary>Closes the next message box that opens and hands back its text.</summary>
+        public static Func<string> ZamknijKomunikat()
+        {
+            string tekst = null;
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        tekst = f.Controls.Count > 0 ? Opis(f) : f.Text;
+                        zegar.Stop();
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            zegar.Start();
+            return () => tekst;
+        }
+
+        static string Opis(Control c)
+        {
+            string s = c.Text;
+            foreach (Control d in c.Controls) s += "\n" + Opis(d);
+            return s;
+        }
+    }
+}
