@@ -28,9 +28,10 @@ namespace MWeather.Tests
 
         public static void Klik(object forma, string metoda) => Wywolaj(forma, metoda, forma, EventArgs.Empty);
 
-        /// <summary>Shows the form (its Load runs) and lets pending messages through.</summary>
+        /// <summary>Shows the form (its Load runs, the advert timer stays off) and lets pending messages through.</summary>
         public static Form1 Otworz()
         {
+            Form1.Dane.testdar = 0;
             var forma = new Form1();
             forma.Show();
             Czekaj(() => false, 300);
@@ -61,7 +62,7 @@ namespace MWeather.Tests
                 {
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
-                        tekst = f.Controls.Count > 0 ? Opis(f) : f.Text;
+                        tekst = f.Text + "\n" + f.GetType().GetField("msgbox_text", Wszystkie)?.GetValue(f);
                         zegar.Stop();
                         f.Close();
                         return;
@@ -70,13 +71,6 @@ namespace MWeather.Tests
             };
             zegar.Start();
             return () => tekst;
-        }
-
-        static string Opis(Control c)
-        {
-            string s = c.Text;
-            foreach (Control d in c.Controls) s += "\n" + Opis(d);
-            return s;
         }
     }
 }

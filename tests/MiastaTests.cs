@@ -1,0 +1,98 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using WindowsFormsApplication2;
+using Xunit;
+
+namespace MWeather.Tests
+{
+    public class MiastaTests
+    {
+        static Form2 OknoMiasta() => Application.OpenForms.OfType<Form2>().Single();
+
+        static void Wpisz(Form2 okno, string miasto)
+        {
+            Okno.Pole<TextBox>(okno, "textBox1").Text = miasto;
+            Okno.Wywolaj(okno, "KlawiszEnt", okno, new KeyEventArgs(Keys.Return));
+        }
+
+        static object Rejestr(string nazwa) => Registry.CurrentUser.OpenSubKey(@"Software\MWeather").GetValue(nazwa);
+
+        [Fact]
+        public void PowitanieOtwieraWyborMiastaIZapisujeZnaneMiasto()
+        {
+            Okno.CzystyRejestr();
+            using (var forma = Okno.Otworz())
+            {
+                Okno.Klik(forma, "button3_Click");
+                Assert.False(forma.Enabled);
+                Wpisz(OknoMiasta(), "kraków");
+                Assert.Empty(Application.OpenForms.OfType<Form2>());
+                Assert.True(forma.Enabled);
+                Assert.Equal("Kraków", Rejestr("Miasto"));
+                Assert.Equal("Kraków", Form1.Miasta.miasto1);
+                Assert.Equal("Kraków", Okno.Pole<ToolStripMenuItem>(forma, "miasto1ToolStripMenuItem").Text);
+                Assert.False(Okno.Pole<Button>(forma, "button3").Visible);
+            }
+        }
+
+        [Theory]
+        [InlineData("Atlantyda")]
+        [InlineData("")]
+        public void NieznaneLubPusteMiastoNieJestZapisywane(string wpis)
+        {
+            Okno.CzystyRejestr();
+            using (var forma = Okno.Otworz())
+            {
+                Okno.Wywolaj(forma, "miasto2ToolStripMenuItem_MouseDown", forma, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                var okno = OknoMiasta();
+                var komunikat = Okno.ZamknijKomunikat();
+                Wpisz(okno, wpis);
+                Assert.Contains("Brak miasta w bazie!", komunikat());
+                Assert.Equal("Brak miasta w bazie!", Okno.Pole<Label>(okno, "label2").Text);
+                Assert.Equal("n", Rejestr("Miasto2"));
+                okno.Close();
+            }
+        }
+
+        [Fact]
+        public void ZapisanaLokalizacjeMoznaUsunac()
+        {
+            Okno.CzystyRejestr();
+            using (var forma = Okno.Otworz())
+            {
+                Okno.Klik(forma, "miasto2ToolStripMenuItem_Click");
+                Wpisz(OknoMiasta(), "gdańsk");
+                Assert.Equal("Gdańsk", Okno.Pole<ToolStripMenuItem>(forma, "miasto2ToolStripMenuItem").Text);
+                Okno.Wywolaj(forma, "miasto2ToolStripMenuItem_MouseDown", forma, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                var okno = OknoMiasta();
+                Assert.True(Okno.Pole<Button>(okno, "button3").Visible);
+                Okno.Klik(okno, "button3_Click");
+                Assert.Null(Rejestr("Miasto2"));
+                Assert.Equal("n", Form1.Miasta.miasto2);
+                Assert.Equal("2. Przypisz", Okno.Pole<ToolStripMenuItem>(forma, "miasto2ToolStripMenuItem").Text);
+                okno.Close();
+            }
+        }
+
+        [Fact]
+        public void PrzelaczenieMiastaPogrubiaPozycjeIZapisujeWybor()
+        {
+            Okno.CzystyRejestr();
+            using (var forma = Okno.Otworz())
+            {
+                Form1.Miasta.miasto1 = "Kraków";
+                Form1.Miasta.miasto4 = "Cork";
+                forma.DodatkoweSet(forma, System.EventArgs.Empty);
+                Okno.Klik(forma, "miasto4ToolStripMenuItem_Click");
+                Assert.Equal(4, Form1.Miasta.wybor);
+                Assert.Equal(4, Rejestr("Wybor"));
+                Assert.Equal("> Cork (zmień)", Okno.Pole<ToolStripMenuItem>(forma, "wybierzMiastoToolStripMenuItem").Text);
+                Assert.True(Okno.Pole<ToolStripMenuItem>(forma, "miasto4ToolStripMenuItem").Font.Bold);
+                Assert.False(Okno.Pole<ToolStripMenuItem>(forma, "miasto1ToolStripMenuItem").Font.Bold);
+                Okno.Czekaj(() => !forma.MainWorker.IsBusy);
+            }
+        }
+    }
+}
