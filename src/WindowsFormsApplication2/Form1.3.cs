@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net;
 using System.Media;
+using System.Drawing;
 
 
 namespace WindowsFormsApplication2
@@ -564,10 +565,291 @@ namespace WindowsFormsApplication2
 
         private void MainWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // A failed download (a town the site does not know, a server error) shows the error
+            // screen as Form1_Load does offline. What was shown before stays, and the Pobierz
+            // timer tries again in a minute.
+            if (e.Error != null)
+            {
+                BackgroundImage = MWEATHERVISTA.Properties.Resources.blad;
+                labelLadowanie.Text = "Brak danych dla miasta " + Miasta.miasto;
+                labelLadowanie.Visible = true;
+                menuStrip1.Visible = true;
+                Pobierz.Enabled = true;
+                return;
+            }
+
+            // Reads a value the way SprawdzOpady does: find the marker, then cut up to the next
+            // '<'. The pages hold each value as <div id="name">value</div>.
+            string Odczyt(string zrodlo, string znacznik)
+            {
+                int pozycja = zrodlo.IndexOf("id=\"" + znacznik + "\">", 0, zrodlo.Length) + znacznik.Length + 6;
+                return zrodlo.Substring(pozycja, zrodlo.IndexOf('<', pozycja) - pozycja);
+            }
+
+            // Small pictures by symbol from ResourceMale; at night the "n" variant where one
+            // exists (the two partly-cloudy snow variants are named partlys...n), brak when the
+            // symbol has no picture.
+            Image Male(string symbol, bool nocna)
+            {
+                object obraz = null;
+                if (nocna)
+                {
+                    obraz = MWEATHERVISTA.ResourceMale.ResourceManager.GetObject(symbol.Replace("partlycloudys", "partlys").Replace("partlycloudywet", "partlyswet") + "n");
+                }
+                return (Image)(obraz ?? MWEATHERVISTA.ResourceMale.ResourceManager.GetObject(symbol) ?? MWEATHERVISTA.ResourceMale.brak);
+            }
+
+            // The first fetch after a city switch (Dane.start = 0) plays the sound, shows a steady
+            // tendency and runs the update check.
+            bool pierwsze = Dane.start == 0;
+            FazaKsiezyca(sender, e);
+
+            string symbol = Odczyt(Dane.zrodlo, "symbol");
+            Wyniki.temperatura = Odczyt(Dane.zrodlo, "temp");
+            Wyniki.cisnienie = Odczyt(Dane.zrodlo, "pressure");
+            Dane.wiatr = Odczyt(Dane.zrodlo, "winddir");
+            // Each day is "symbol;highest;lowest", each part of today "symbol;temperature".
+            string[] dzisiaj = Odczyt(Dane.zrodlo, "day1").Split(';');
+            string[] jutro = Odczyt(Dane.zrodlo, "day2").Split(';');
+            string[] pojutrze = Odczyt(Dane.zrodlo, "day3").Split(';');
+            string[] rano = Odczyt(Dane.zrodlo2, "morning").Split(';');
+            string[] poludnie = Odczyt(Dane.zrodlo2, "afternoon").Split(';');
+            string[] wieczor = Odczyt(Dane.zrodlo2, "evening").Split(';');
+            int temperatura = Convert.ToInt32(Wyniki.temperatura);
+
+            // Night is before sunrise or after sunset, compared as times of today as in
+            // Obseracja3.
+            DateTime wschod = Convert.ToDateTime(Dane.sunrise);
+            DateTime zachod = Convert.ToDateTime(Dane.sunset);
+            bool noc = DateTime.Now < wschod || DateTime.Now > zachod;
+            TimeSpan dlugosc = zachod - wschod;
+
+            labelMiasto.Text = Miasta.miasto;
+            label1.Text = Wyniki.temperatura + "°C";
+            label10.Text = "Odczuwalna: " + Odczyt(Dane.zrodlo, "feels") + "°C";
+            label4.Text = "Wilgotność: " + Odczyt(Dane.zrodlo, "rh") + "%";
+            label9.Text = Odczyt(Dane.zrodlo, "windspeed") + " m/s";
+            pictureWiatr.Image = (Image)MWEATHERVISTA.ResourceWiatr.ResourceManager.GetObject(Dane.wiatr);
+            labelWidocznosc.Text = "Widoczność: " + Odczyt(Dane.zrodlo, "visibility") + " km";
+            SprawdzCisnienie(sender, e);
+
+            // The big pictures and the tray icons spell one symbol "thundertorms".
+            string nazwa = symbol == "overcastthunderstormswithrain" ? "overcastthundertormswithrain" : symbol;
+            if (noc && symbol == "clear")
+            {
+                warunki.Image = (Image)MWEATHERVISTA.ResourceKsiezyc.ResourceManager.GetObject("_" + Wyniki.faza);
+                notifyIcon1.Icon = (Icon)MWEATHERVISTA.ResourceIkony.ResourceManager.GetObject("_" + Wyniki.faza);
+            }
+            else if (noc && symbol == "partlycloudythunderstormswithrain")
+            {
+                warunki.Image = (Image)MWEATHERVISTA.ResourceKsiezycPartlycloudythunderstormswithrain.ResourceManager.GetObject("_" + Wyniki.faza);
+                notifyIcon1.Icon = (Icon)MWEATHERVISTA.ResourceIkony.ResourceManager.GetObject(nazwa);
+            }
+            else
+            {
+                warunki.Image = (Image)(MWEATHERVISTA.Properties.Resources.ResourceManager.GetObject(nazwa) ?? MWEATHERVISTA.Properties.Resources.brak);
+                if (noc && symbol == "partlycloudyandshowers")
+                {
+                    notifyIcon1.Icon = (Icon)MWEATHERVISTA.ResourceIkonyPartlycloudyandshowers.ResourceManager.GetObject("_" + Wyniki.faza);
+                }
+                else if (noc && symbol == "partlycloudywetsnow")
+                {
+                    notifyIcon1.Icon = (Icon)MWEATHERVISTA.ResourceIkonyWetSnow.ResourceManager.GetObject("_" + Wyniki.faza);
+                }
+                else
+                {
+                    // At night an "n" icon (mostlycloudyn) is taken where one exists.
+                    notifyIcon1.Icon = (Icon)(MWEATHERVISTA.ResourceIkony.ResourceManager.GetObject(nazwa + (noc ? "n" : "")) ?? MWEATHERVISTA.ResourceIkony.ResourceManager.GetObject(nazwa) ?? MWEATHERVISTA.ResourceIkony.brak);
+                }
+            }
+
+            labelDzisiaj.Text = "Dziś " + dzisiaj[1] + "°/" + dzisiaj[2] + "°";
+            labelJutro.Text = "Jutro " + jutro[1] + "°/" + jutro[2] + "°";
+            labelPojutrze.Text = "Pojutrze " + pojutrze[1] + "°/" + pojutrze[2] + "°";
+            pictureDzisiaj.Image = Male(dzisiaj[0], false);
+            pictureJutro.Image = Male(jutro[0], false);
+            picturePojutrze.Image = Male(pojutrze[0], false);
+            // Morning is taken as 8:00 and evening as 20:00; either gets a night picture when it
+            // falls outside daylight.
+            labT1.Text = "Rano " + rano[1] + "°";
+            labT2.Text = "Południe " + poludnie[1] + "°";
+            labT3.Text = "Wieczór " + wieczor[1] + "°";
+            picRano.Image = Male(rano[0], Convert.ToDateTime("8:00") < wschod);
+            picPoludnie.Image = Male(poludnie[0], false);
+            picWieczor.Image = Male(wieczor[0], Convert.ToDateTime("20:00") > zachod);
+            int srednia = (int)Math.Round((Convert.ToInt32(rano[1]) + Convert.ToInt32(poludnie[1]) + Convert.ToInt32(wieczor[1])) / 3.0);
+            labSr.Text = "Średnia: " + srednia.ToString("+0;-0;0") + "°C";
+
+            label6.Text = "Wschód: " + Dane.sunrise;
+            label7.Text = "Zachód: " + Dane.sunset;
+            labelDlugoscDnia.Text = "Dzień: " + dlugosc.Hours + " h " + dlugosc.Minutes + " min";
+            data_Tick(sender, e);
+            FazaObrazek.Image = (Image)MWEATHERVISTA.ResourceKsiezycMale.ResourceManager.GetObject("_" + Wyniki.faza);
+            BackgroundImage = noc ? MWEATHERVISTA.Properties.Resources.noc : MWEATHERVISTA.Properties.Resources.dzien;
+
+            // Tendency against the previous reading of the same city; the first reading after a
+            // switch has nothing to compare with.
+            if (pierwsze || temperatura == Wyniki.temp_test1)
+            {
+                pictureTendencja.Image = MWEATHERVISTA.Properties.Resources.stala;
+            }
+            else if (temperatura > Wyniki.temp_test1)
+            {
+                pictureTendencja.Image = MWEATHERVISTA.Properties.Resources.wzrost;
+            }
+            else
+            {
+                pictureTendencja.Image = MWEATHERVISTA.Properties.Resources.spadek;
+            }
+            Wyniki.temp_test1 = temperatura;
+
+            // Records of the day: czasprogramu holds the day they belong to, so on a new day every
+            // slot starts again. A time of "nd" or "" means unset and the first reading fills it.
+            if (Wyniki.czasprogramu != DateTime.Now.ToString("yyyy.MM.dd"))
+            {
+                Wyniki.w1Czas = Wyniki.w2Czas = Wyniki.w3Czas = Wyniki.w4Czas = Wyniki.w5Czas = Wyniki.w6Czas = Wyniki.w7Czas = Wyniki.w8Czas = Wyniki.w9Czas = Wyniki.w10Czas = "nd";
+                Wyniki.n1Czas = Wyniki.n2Czas = Wyniki.n3Czas = Wyniki.n4Czas = Wyniki.n5Czas = Wyniki.n6Czas = Wyniki.n7Czas = Wyniki.n8Czas = Wyniki.n9Czas = Wyniki.n10Czas = "nd";
+                Wyniki.czasprogramu = DateTime.Now.ToString("yyyy.MM.dd");
+            }
+            int najW = 0, najN = 0;
+            string wCzas = "nd", nCzas = "nd";
+            switch (Miasta.wybor)
+            {
+                case 1: najW = Wyniki.najW1; najN = Wyniki.najN1; wCzas = Wyniki.w1Czas; nCzas = Wyniki.n1Czas; break;
+                case 2: najW = Wyniki.najW2; najN = Wyniki.najN2; wCzas = Wyniki.w2Czas; nCzas = Wyniki.n2Czas; break;
+                case 3: najW = Wyniki.najW3; najN = Wyniki.najN3; wCzas = Wyniki.w3Czas; nCzas = Wyniki.n3Czas; break;
+                case 4: najW = Wyniki.najW4; najN = Wyniki.najN4; wCzas = Wyniki.w4Czas; nCzas = Wyniki.n4Czas; break;
+                case 5: najW = Wyniki.najW5; najN = Wyniki.najN5; wCzas = Wyniki.w5Czas; nCzas = Wyniki.n5Czas; break;
+                case 6: najW = Wyniki.najW6; najN = Wyniki.najN6; wCzas = Wyniki.w6Czas; nCzas = Wyniki.n6Czas; break;
+                case 7: najW = Wyniki.najW7; najN = Wyniki.najN7; wCzas = Wyniki.w7Czas; nCzas = Wyniki.n7Czas; break;
+                case 8: najW = Wyniki.najW8; najN = Wyniki.najN8; wCzas = Wyniki.w8Czas; nCzas = Wyniki.n8Czas; break;
+                case 9: najW = Wyniki.najW9; najN = Wyniki.najN9; wCzas = Wyniki.w9Czas; nCzas = Wyniki.n9Czas; break;
+                case 10: najW = Wyniki.najW10; najN = Wyniki.najN10; wCzas = Wyniki.w10Czas; nCzas = Wyniki.n10Czas; break;
+            }
+            if (string.IsNullOrEmpty(wCzas) || wCzas == "nd" || temperatura > najW)
+            {
+                najW = temperatura;
+                wCzas = DateTime.Now.ToString("HH:mm");
+            }
+            if (string.IsNullOrEmpty(nCzas) || nCzas == "nd" || temperatura < najN)
+            {
+                najN = temperatura;
+                nCzas = DateTime.Now.ToString("HH:mm");
+            }
+            switch (Miasta.wybor)
+            {
+                case 1: Wyniki.najW1 = najW; Wyniki.najN1 = najN; Wyniki.w1Czas = wCzas; Wyniki.n1Czas = nCzas; break;
+                case 2: Wyniki.najW2 = najW; Wyniki.najN2 = najN; Wyniki.w2Czas = wCzas; Wyniki.n2Czas = nCzas; break;
+                case 3: Wyniki.najW3 = najW; Wyniki.najN3 = najN; Wyniki.w3Czas = wCzas; Wyniki.n3Czas = nCzas; break;
+                case 4: Wyniki.najW4 = najW; Wyniki.najN4 = najN; Wyniki.w4Czas = wCzas; Wyniki.n4Czas = nCzas; break;
+                case 5: Wyniki.najW5 = najW; Wyniki.najN5 = najN; Wyniki.w5Czas = wCzas; Wyniki.n5Czas = nCzas; break;
+                case 6: Wyniki.najW6 = najW; Wyniki.najN6 = najN; Wyniki.w6Czas = wCzas; Wyniki.n6Czas = nCzas; break;
+                case 7: Wyniki.najW7 = najW; Wyniki.najN7 = najN; Wyniki.w7Czas = wCzas; Wyniki.n7Czas = nCzas; break;
+                case 8: Wyniki.najW8 = najW; Wyniki.najN8 = najN; Wyniki.w8Czas = wCzas; Wyniki.n8Czas = nCzas; break;
+                case 9: Wyniki.najW9 = najW; Wyniki.najN9 = najN; Wyniki.w9Czas = wCzas; Wyniki.n9Czas = nCzas; break;
+                case 10: Wyniki.najW10 = najW; Wyniki.najN10 = najN; Wyniki.w10Czas = wCzas; Wyniki.n10Czas = nCzas; break;
+            }
+            labNajW.Text = "Maks.: " + najW.ToString("+0;-0;0") + "°C";
+            labNajN.Text = "Min.: " + najN.ToString("+0;-0;0") + "°C";
+            toolCzasNW.SetToolTip(labNajW, "Najwyższa dziś o " + wCzas);
+            toolCzasNW.SetToolTip(labNajN, "Najniższa dziś o " + nCzas);
+
+            // The condition's sound, on the first fetch after a city switch only.
+            if (Dane.vol && pierwsze)
+            {
+                System.IO.Stream dzwiek = null;
+                switch (symbol)
+                {
+                    case "clear": dzwiek = MWEATHERVISTA.Properties.Resources.bezchmurnie; break;
+                    case "mostlyclear": dzwiek = MWEATHERVISTA.Properties.Resources.w_bezchmurnie; break;
+                    case "mostlycloudy": dzwiek = MWEATHERVISTA.Properties.Resources.w_pochmurnie; break;
+                    case "overcast": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno; break;
+                    case "overcastandlightrain": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_s_deszcz; break;
+                    case "overcastandrain": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_deszcz; break;
+                    case "overcastandshowers": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_p_deszcz; break;
+                    case "overcastandlightsnow": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_s_snieg; break;
+                    case "overcastandsnow": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_snieg; break;
+                    case "overcastandsnowshowers": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_p_snieg; break;
+                    case "overcastandlightwetsnow": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_s_deszcz_snieg; break;
+                    case "overcastandwetsnow": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_deszcz_snieg; break;
+                    case "overcastthunderstormswithrain": dzwiek = MWEATHERVISTA.Properties.Resources.pochmurno_burza_deszcz; break;
+                    case "partlycloudyandlightrain": dzwiek = MWEATHERVISTA.Properties.Resources.c_pochmurne_p_deszcz; break;
+                    case "partlycloudyandshowers": dzwiek = MWEATHERVISTA.Properties.Resources.c_pochmurne_p_deszcz; break;
+                    case "partlycloudythunderstormswithrain": dzwiek = MWEATHERVISTA.Properties.Resources.c_pochmurno_burza_deszcz; break;
+                    case "partlycloudywetsnow": dzwiek = MWEATHERVISTA.Properties.Resources.c_pochmurno_deszcz_snieg; break;
+                    case "partlycloudysnowshowers": dzwiek = MWEATHERVISTA.Properties.Resources.c_pochmurno_s_snieg; break;
+                    case "zamiec": dzwiek = MWEATHERVISTA.Properties.Resources.zamiec1; break;
+                    case "mgla": dzwiek = MWEATHERVISTA.Properties.Resources.mgla1; break;
+                }
+                if (dzwiek != null)
+                {
+                    SoundPlayer soundPlayer = new SoundPlayer();
+                    soundPlayer.Stream = dzwiek;
+                    soundPlayer.Play();
+                }
+            }
+
+            WyczyscOpady(sender, e);
+            SprawdzOpady(sender, e);
+            SprawdzSnieg(sender, e);
+
+            // Shows what Form1_Load hid; label10 and button2 are left to UstawieniaSet.
+            labelLadowanie.Visible = false;
+            menuStrip1.Visible = true;
+            pictureVol.Visible = true;
+            labelMiasto.Visible = true;
+            label1.Visible = true;
+            label3.Visible = true;
+            label4.Visible = true;
+            label6.Visible = true;
+            label7.Visible = true;
+            label9.Visible = true;
+            labelWidocznosc.Visible = true;
+            labData.Visible = true;
+            FazaObrazek.Visible = true;
+            pictureCisnienie.Visible = true;
+            pictureWschod.Visible = true;
+            pictureZachod.Visible = true;
+            pictureDlugosc.Visible = true;
+            labelDlugoscDnia.Visible = true;
+            labNajW.Visible = true;
+            labNajN.Visible = true;
+            pictureNajW.Visible = true;
+            pictureNajN.Visible = true;
+            labSr.Visible = true;
+            pictureSr.Visible = true;
+            labT1.Visible = true;
+            labT2.Visible = true;
+            labT3.Visible = true;
+            picRano.Visible = true;
+            picPoludnie.Visible = true;
+            picWieczor.Visible = true;
+            labelDzisiaj.Visible = true;
+            labelJutro.Visible = true;
+            labelPojutrze.Visible = true;
+            pictureDzisiaj.Visible = true;
+            pictureJutro.Visible = true;
+            picturePojutrze.Visible = true;
+            UstawieniaSet();
+
+            Dane.start = 1;
+            this.PobierzObserwacje(sender, e);
+            if (pierwsze && Form1.Ustawienia.Aktualizacja == "Tak")
+            {
+                this.SprawdzAktualizacje(true);
+            }
         }
 
+        /// <summary>
+        /// Today's moon phase in Wyniki.faza, 1 to 8 from new moon through waxing crescent, first
+        /// quarter, waxing gibbous, full moon, waning gibbous and last quarter to waning crescent:
+        /// the age of the moon in mean synodic months since the new moon of 6 January 2000.
+        /// </summary>
         private void FazaKsiezyca(object sender, EventArgs e)
         {
+            double miesiac = 29.530588853;
+            double wiek = (DateTime.UtcNow - new DateTime(2000, 1, 6, 18, 14, 0, DateTimeKind.Utc)).TotalDays % miesiac;
+            Wyniki.faza = (int)Math.Round(wiek / miesiac * 8) % 8 + 1;
         }
     }
 }
