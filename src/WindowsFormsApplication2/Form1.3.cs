@@ -492,9 +492,11 @@ namespace WindowsFormsApplication2
             string strona = " ";
             int miastoi = 0;
             // The precipitation portal is only contacted when ConnectionExists() reports a
-            // connection. Otherwise Dane.opady keeps whatever value it already had.
+            // connection. Each fetch switches Dane.opady on again, so a town without data does
+            // not hide precipitation for the next one; without a connection it keeps its value.
             if (ConnectionExists())
             {
+            Dane.opady = true;
             try
             {
                 System.Net.WebClient ww = new System.Net.WebClient();
