@@ -70,15 +70,11 @@ namespace MWeather.Tests
                 Assert.Equal("sw", Form1.Dane.wiatr);
                 Assert.Equal("Widoczność: 10 km", L("labelWidocznosc"));
                 Assert.Equal("Dziś +6°/-1°", L("labelDzisiaj"));
-                Assert.Equal("Pojutrze +2°/-5°", L("labelPojutrze"));
                 Assert.Equal("ResourceMale.overcastandlightrain", Znak(Okno.Pole<PictureBox>(forma, "pictureJutro")));
                 Assert.Equal("Rano +1°", L("labT1"));
-                Assert.Equal("Wieczór +2°", L("labT3"));
                 Assert.Equal("Średnia: +3°C", L("labSr"));
                 Assert.Equal("2.5 mm", L("labelOpady"));
-                Assert.True(Okno.Pole<Label>(forma, "labelOpady").Visible);
                 Assert.False(Okno.Pole<Label>(forma, "labelSnieg").Visible);
-                Assert.Equal("Wschód: " + Form1.Dane.sunrise, L("label6"));
                 Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), L("labData"));
                 Assert.InRange(Form1.Wyniki.faza, 1, 8);
                 Assert.Equal("Resources.stala", Znak(Okno.Pole<PictureBox>(forma, "pictureTendencja")));

@@ -575,6 +575,7 @@ namespace WindowsFormsApplication2
                 BackgroundImage = MWEATHERVISTA.Properties.Resources.blad;
                 labelLadowanie.Text = "Brak danych dla miasta " + Miasta.miasto;
                 labelLadowanie.Visible = true;
+                labelLadowanie.BringToFront();
                 menuStrip1.Visible = true;
                 Pobierz.Enabled = true;
                 return;
