@@ -47,6 +47,7 @@ namespace MWeather.Tests
             Form1.Miasta.miasto1 = "Kraków";
             Form1.Miasta.wybor = 1;
             Form1.Dane.start = 0;
+            Form1.Wyniki.temp_test1 = 0; // as a city switch leaves it
             Okno.Klik(forma, "button2_Click");
             Assert.True(Okno.Czekaj(() => !Okno.Pole<Label>(forma, "labelLadowanie").Visible), Okno.Pole<Label>(forma, "labelLadowanie").Text);
             return forma;
@@ -77,7 +78,7 @@ namespace MWeather.Tests
                 Assert.False(Okno.Pole<Label>(forma, "labelSnieg").Visible);
                 Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), L("labData"));
                 Assert.InRange(Form1.Wyniki.faza, 1, 8);
-                Assert.Equal("Resources.stala", Znak(Okno.Pole<PictureBox>(forma, "pictureTendencja")));
+                Assert.Equal("Resources.wzrost", Znak(Okno.Pole<PictureBox>(forma, "pictureTendencja")));
                 Assert.True(Okno.Pole<MenuStrip>(forma, "menuStrip1").Visible);
                 Assert.Equal(1, Form1.Dane.start);
 

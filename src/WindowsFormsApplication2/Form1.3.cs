@@ -602,8 +602,8 @@ namespace WindowsFormsApplication2
                 return (Image)(obraz ?? MWEATHERVISTA.ResourceMale.ResourceManager.GetObject(symbol) ?? MWEATHERVISTA.ResourceMale.brak);
             }
 
-            // The first fetch after a city switch (Dane.start = 0) plays the sound, shows a steady
-            // tendency and runs the update check.
+            // The first fetch after a city switch (Dane.start = 0) plays the sound and runs the
+            // update check.
             bool pierwsze = Dane.start == 0;
             FazaKsiezyca(sender, e);
 
@@ -690,9 +690,8 @@ namespace WindowsFormsApplication2
             FazaObrazek.Image = (Image)MWEATHERVISTA.ResourceKsiezycMale.ResourceManager.GetObject("_" + Wyniki.faza);
             BackgroundImage = noc ? MWEATHERVISTA.Properties.Resources.noc : MWEATHERVISTA.Properties.Resources.dzien;
 
-            // Tendency against the previous reading of the same city; the first reading after a
-            // switch has nothing to compare with.
-            if (pierwsze || temperatura == Wyniki.temp_test1)
+            // Tendency against the previous reading; a city switch resets temp_test1 to 0.
+            if (temperatura == Wyniki.temp_test1)
             {
                 pictureTendencja.Image = MWEATHERVISTA.Properties.Resources.stala;
             }
