@@ -482,7 +482,15 @@ namespace WindowsFormsApplication2
         /// </summary>
         private void labelNews_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.program.example");
+            try
+            {
+                System.Diagnostics.Process.Start("http://www.program.example");
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Mono 6.8 finds xdg-open for an address but never runs it; run it directly.
+                System.Diagnostics.Process.Start("xdg-open", "http://www.program.example");
+            }
         }
 
         /// <summary>
@@ -518,10 +526,30 @@ namespace WindowsFormsApplication2
 
         private void sprawdźAktualizacjeToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            SprawdzAktualizacje(false);
         }
 
+        /// <summary>
+        /// Compares the version in Aktualizacja.Zrodlo (downloaded by MainWorker_DoWork) with
+        /// this program's version. Checked automatically after a fetch, only a newer version is
+        /// announced; from the menu every outcome is reported.
+        /// </summary>
         public void SprawdzAktualizacje(bool automatycznie)
         {
+            Version najnowsza = null;
+            Version.TryParse((Aktualizacja.Zrodlo ?? "").Trim(), out najnowsza);
+            if (najnowsza != null && najnowsza > new Version(Application.ProductVersion))
+            {
+                MessageBox.Show("Dostępna jest nowa wersja programu TORRORA Weather: " + najnowsza + ".\nPobierzesz ją ze strony programu.", "Aktualizacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (!automatycznie && najnowsza != null)
+            {
+                MessageBox.Show("Masz najnowszą wersję programu (" + Application.ProductVersion + ").", "Aktualizacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (!automatycznie)
+            {
+                MessageBox.Show("Nie udało się sprawdzić aktualizacji. Sprawdź połączenie z Internetem i spróbuj ponownie po odświeżeniu pogody.", "Aktualizacja", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
 //POMOC I ZGŁOSZENIA BŁĘDU
