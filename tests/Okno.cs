@@ -72,6 +72,32 @@ namespace MWeather.Tests
             return () => tekst;
         }
 
+        /// <summary>Closes the next form whose type name contains <paramref name="nazwa"/> and hands back
+        /// all its texts; gives up (text null) when none opens within <paramref name="ms"/>.</summary>
+        public static Func<string> ZamknijOkno(string nazwa, int ms = 15000)
+        {
+            string tekst = null;
+            var czas = Stopwatch.StartNew();
+            var zegar = new Timer { Interval = 100 };
+            zegar.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name.Contains(nazwa))
+                    {
+                        // Mono's message box draws its text itself and keeps it in msgbox_text.
+                        tekst = f.GetType().GetField("msgbox_text", Wszystkie)?.GetValue(f) + "\n" + Opis(f);
+                        zegar.Stop();
+                        f.Close();
+                        return;
+                    }
+                }
+                if (czas.ElapsedMilliseconds > ms) zegar.Stop();
+            };
+            zegar.Start();
+            return () => tekst;
+        }
+
         static string Opis(Control c)
         {
             string s = c.Text;
