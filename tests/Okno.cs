@@ -52,25 +52,39 @@ namespace MWeather.Tests
         }
 
         /// <summary>Closes the next message box that opens and hands back its text.</summary>
-        public static Func<string> ZamknijKomunikat()
+        public static Func<string> ZamknijKomunikat() => ZamknijOkno("MessageBox");
+
+        /// <summary>Closes the next form whose type name contains <paramref name="nazwa"/> and hands back
+        /// all its texts; gives up (text null) when none opens within <paramref name="ms"/>.</summary>
+        public static Func<string> ZamknijOkno(string nazwa, int ms = 15000)
         {
             string tekst = null;
+            var czas = Stopwatch.StartNew();
             var zegar = new Timer { Interval = 100 };
             zegar.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.GetType().Name.Contains("MessageBox"))
+                    if (f.GetType().Name.Contains(nazwa))
                     {
-                        tekst = f.Text + "\n" + f.GetType().GetField("msgbox_text", Wszystkie)?.GetValue(f);
+                        // Mono's message box draws its text itself and keeps it in msgbox_text.
+                        tekst = f.GetType().GetField("msgbox_text", Wszystkie)?.GetValue(f) + "\n" + Opis(f);
                         zegar.Stop();
                         f.Close();
                         return;
                     }
                 }
+                if (czas.ElapsedMilliseconds > ms) zegar.Stop();
             };
             zegar.Start();
             return () => tekst;
+        }
+
+        static string Opis(Control c)
+        {
+            string s = c.Text;
+            foreach (Control d in c.Controls) s += "\n" + Opis(d);
+            return s;
         }
     }
 }
