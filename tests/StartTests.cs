@@ -1,3 +1,6 @@
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using WindowsFormsApplication2;
@@ -18,6 +21,33 @@ namespace MWeather.Tests
                 var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather");
                 Assert.Equal(Form1.Ustawienia.CzasAkt, (int)klucz.GetValue("Czas"));
                 Assert.Equal("n", klucz.GetValue("Miasto3"));
+            }
+        }
+
+        [Fact]
+        public void DrugaKopiaProgramuKonczySie()
+        {
+            Okno.CzystyRejestr();
+            var katalog = new DirectoryInfo(System.AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(katalog.FullName, "stubs", "start"))) katalog = katalog.Parent;
+            var program = new ProcessStartInfo(Path.Combine(katalog.FullName, "stubs", "start")) { UseShellExecute = false };
+            using (var pierwsza = Process.Start(program))
+            {
+                try
+                {
+                    // The first copy is up once its Form1_Load has written the default settings.
+                    Assert.True(SpinWait.SpinUntil(() => Registry.CurrentUser.OpenSubKey(@"Software\MWeather")?.GetValue("Miasto10") != null, 60000));
+                    Assert.False(pierwsza.HasExited);
+                    using (var druga = Process.Start(program))
+                    {
+                        Assert.True(druga.WaitForExit(20000));
+                    }
+                    Assert.False(pierwsza.HasExited);
+                }
+                finally
+                {
+                    pierwsza.Kill();
+                }
             }
         }
     }
