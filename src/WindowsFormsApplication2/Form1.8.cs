@@ -12,16 +12,346 @@ namespace WindowsFormsApplication2
 {
     public partial class Form1 : Form
     {       
+        /// <summary>
+        /// Same steps as Obseracja3, reading Form1.Obserwacja1.
+        /// </summary>
         public void Obseracja1(object sender, EventArgs e)
         {
+            if (Form1.Obserwacja1.temperatura == "-0" || Form1.Obserwacja1.temperatura == "+0")
+            {
+                labelLiveT.Text = "0°";
+            }
+            else
+            {
+                labelLiveT.Text = Form1.Obserwacja1.temperatura + "°";
+            }
+            DateTime data = Convert.ToDateTime(Form1.Obserwacja1.data);
+            labelLiveG.Text = Form1.Obserwacja1.godzina + " (" + data.ToString("dd.MM") + ")";
+            labelLiveN.Text = Form1.Obserwacja1.nick;
+            labelBlad.Visible = false;
+            pictureLane.Visible = true;
+            labelLiveT.Visible = true;
+            labelLiveG.Visible = true;
+            labelLiveN.Visible = true;
+            pictureLiveP.Visible = true;
+
+            DateTime wschod = Convert.ToDateTime(Form1.Dane.sunrise);
+            DateTime zachod = Convert.ToDateTime(Form1.Dane.sunset);
+            DateTime czas = Convert.ToDateTime(Form1.Obserwacja1.godzina);
+
+            if (Form1.Obserwacja1.warunek == "bezchmurnie")
+            {
+                if (czas < wschod || czas > zachod)
+                {
+                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clearn;
+                }
+                else
+                {
+                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clear_m;
+                }
+            }
+            else
+                if (Form1.Obserwacja1.warunek == "male")
+                {
+                    if (czas < wschod || czas > zachod)
+                    {
+                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.malen;
+                    }
+                    else
+                    {
+                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.male;
+                    }
+                }
+                else
+                    if (Form1.Obserwacja1.warunek == "duze")
+                    {
+                        if (czas < wschod || czas > zachod)
+                        {
+                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudyn;
+                        }
+                        else
+                        {
+                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudy_m;
+                        }
+                    }
+                    else
+                        if (Form1.Obserwacja1.warunek == "zachmurzone")
+                        {
+                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.overcast_m;
+                        }
+                        else
+                            if (Form1.Obserwacja1.warunek == "deszcz")
+                            {
+                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
+                            }
+                            else
+                                if (Form1.Obserwacja1.warunek == "snieg")
+                                {
+                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.snieg_m;
+                                }
+                                else
+                                    if (Form1.Obserwacja1.warunek == "grad")
+                                    {
+                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.grad_m;
+                                    }
+                                    else
+                                        if (Form1.Obserwacja1.warunek == "burza")
+                                        {
+                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.burza;
+                                        }
+                                        else
+                                            if (Form1.Obserwacja1.warunek == "mgla")
+                                            {
+                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mgla_m;
+                                            }
+                                            else
+                                                if (Form1.Obserwacja1.warunek == "mzawka")
+                                                {
+                                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
+                                                }
+                                                else
+                                                    if (Form1.Obserwacja1.warunek == "sniezyca")
+                                                    {
+                                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniezyca;
+                                                    }
+                                                    else
+                                                        if (Form1.Obserwacja1.warunek == "ulewa")
+                                                        {
+                                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.ulewa;
+                                                        }
+                                                        else
+                                                            if (Form1.Obserwacja1.warunek == "sniegdeszcz")
+                                                            {
+                                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniegdeszcz;
+                                                            }
         }
 
+        /// <summary>
+        /// Same steps as Obseracja3, reading Form1.Obserwacja2.
+        /// </summary>
         public void Obseracja2(object sender, EventArgs e)
         {
+            if (Form1.Obserwacja2.temperatura == "-0" || Form1.Obserwacja2.temperatura == "+0")
+            {
+                labelLiveT.Text = "0°";
+            }
+            else
+            {
+                labelLiveT.Text = Form1.Obserwacja2.temperatura + "°";
+            }
+            DateTime data = Convert.ToDateTime(Form1.Obserwacja2.data);
+            labelLiveG.Text = Form1.Obserwacja2.godzina + " (" + data.ToString("dd.MM") + ")";
+            labelLiveN.Text = Form1.Obserwacja2.nick;
+            labelBlad.Visible = false;
+            pictureLane.Visible = true;
+            labelLiveT.Visible = true;
+            labelLiveG.Visible = true;
+            labelLiveN.Visible = true;
+            pictureLiveP.Visible = true;
+
+            DateTime wschod = Convert.ToDateTime(Form1.Dane.sunrise);
+            DateTime zachod = Convert.ToDateTime(Form1.Dane.sunset);
+            DateTime czas = Convert.ToDateTime(Form1.Obserwacja2.godzina);
+
+            if (Form1.Obserwacja2.warunek == "bezchmurnie")
+            {
+                if (czas < wschod || czas > zachod)
+                {
+                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clearn;
+                }
+                else
+                {
+                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clear_m;
+                }
+            }
+            else
+                if (Form1.Obserwacja2.warunek == "male")
+                {
+                    if (czas < wschod || czas > zachod)
+                    {
+                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.malen;
+                    }
+                    else
+                    {
+                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.male;
+                    }
+                }
+                else
+                    if (Form1.Obserwacja2.warunek == "duze")
+                    {
+                        if (czas < wschod || czas > zachod)
+                        {
+                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudyn;
+                        }
+                        else
+                        {
+                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudy_m;
+                        }
+                    }
+                    else
+                        if (Form1.Obserwacja2.warunek == "zachmurzone")
+                        {
+                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.overcast_m;
+                        }
+                        else
+                            if (Form1.Obserwacja2.warunek == "deszcz")
+                            {
+                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
+                            }
+                            else
+                                if (Form1.Obserwacja2.warunek == "snieg")
+                                {
+                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.snieg_m;
+                                }
+                                else
+                                    if (Form1.Obserwacja2.warunek == "grad")
+                                    {
+                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.grad_m;
+                                    }
+                                    else
+                                        if (Form1.Obserwacja2.warunek == "burza")
+                                        {
+                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.burza;
+                                        }
+                                        else
+                                            if (Form1.Obserwacja2.warunek == "mgla")
+                                            {
+                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mgla_m;
+                                            }
+                                            else
+                                                if (Form1.Obserwacja2.warunek == "mzawka")
+                                                {
+                                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
+                                                }
+                                                else
+                                                    if (Form1.Obserwacja2.warunek == "sniezyca")
+                                                    {
+                                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniezyca;
+                                                    }
+                                                    else
+                                                        if (Form1.Obserwacja2.warunek == "ulewa")
+                                                        {
+                                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.ulewa;
+                                                        }
+                                                        else
+                                                            if (Form1.Obserwacja2.warunek == "sniegdeszcz")
+                                                            {
+                                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniegdeszcz;
+                                                            }
         }
 
+        /// <summary>
+        /// Downloads the latest reports of the shown city, one a line
+        /// "temperatura;warunek;godzina;data;nick", oldest first. At most the five newest are kept
+        /// in Obserwacja1..5 (Obserwacja1 the oldest), and the newest is shown, as the arrows expect.
+        /// </summary>
         public void PobierzObserwacje(object sender, EventArgs e)
         {
+            // obserwacje użytkowników dla wybranego miasta
+            Form1.DaneObserwacja.miasto = Form1.Miasta.miasto;
+            usunpol(sender, e);
+
+            string[] linie;
+            try
+            {
+                System.Net.WebClient klient = new System.Net.WebClient();
+                linie = klient.DownloadString("http://www.weatherapp.example/data/obserwacje?miasto=" + Form1.DaneObserwacja.bezznakow).Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            }
+            catch
+            {
+                // brak połączenia albo miasta na serwerze
+                linie = null;
+            }
+
+            if (linie == null || linie.Length == 0)
+            {
+                if (linie == null)
+                {
+                    labelBlad.Text = "Nie można pobrać obserwacji";
+                }
+                else
+                {
+                    labelBlad.Text = "Brak obserwacji dla miasta";
+                }
+                labelBlad.Visible = true;
+                pictureLane.Visible = false;
+                labelLiveT.Visible = false;
+                labelLiveG.Visible = false;
+                labelLiveN.Visible = false;
+                pictureLiveP.Visible = false;
+                Form1.DaneObserwacja.numermax = 0;
+                Form1.DaneObserwacja.numerobserwacji = 0;
+                SprawdzStrzalki(sender, e);
+                return;
+            }
+
+            // najwyżej pięć najnowszych
+            int pierwsza = Math.Max(0, linie.Length - 5);
+            int ile = linie.Length - pierwsza;
+            for (int i = 1; i <= ile; i++)
+            {
+                string[] pola = linie[pierwsza + i - 1].Split(';');
+                switch (i)
+                {
+                    case 1:
+                        Form1.Obserwacja1.temperatura = pola[0];
+                        Form1.Obserwacja1.warunek = pola[1];
+                        Form1.Obserwacja1.godzina = pola[2];
+                        Form1.Obserwacja1.data = pola[3];
+                        Form1.Obserwacja1.nick = pola[4];
+                        break;
+                    case 2:
+                        Form1.Obserwacja2.temperatura = pola[0];
+                        Form1.Obserwacja2.warunek = pola[1];
+                        Form1.Obserwacja2.godzina = pola[2];
+                        Form1.Obserwacja2.data = pola[3];
+                        Form1.Obserwacja2.nick = pola[4];
+                        break;
+                    case 3:
+                        Form1.Obserwacja3.temperatura = pola[0];
+                        Form1.Obserwacja3.warunek = pola[1];
+                        Form1.Obserwacja3.godzina = pola[2];
+                        Form1.Obserwacja3.data = pola[3];
+                        Form1.Obserwacja3.nick = pola[4];
+                        break;
+                    case 4:
+                        Form1.Obserwacja4.temperatura = pola[0];
+                        Form1.Obserwacja4.warunek = pola[1];
+                        Form1.Obserwacja4.godzina = pola[2];
+                        Form1.Obserwacja4.data = pola[3];
+                        Form1.Obserwacja4.nick = pola[4];
+                        break;
+                    case 5:
+                        Form1.Obserwacja5.temperatura = pola[0];
+                        Form1.Obserwacja5.warunek = pola[1];
+                        Form1.Obserwacja5.godzina = pola[2];
+                        Form1.Obserwacja5.data = pola[3];
+                        Form1.Obserwacja5.nick = pola[4];
+                        break;
+                }
+            }
+            Form1.DaneObserwacja.numermax = ile;
+            Form1.DaneObserwacja.numerobserwacji = ile;
+
+            switch (ile)
+            {
+                case 1:
+                    Obseracja1(sender, e);
+                    break;
+                case 2:
+                    Obseracja2(sender, e);
+                    break;
+                case 3:
+                    Obseracja3(sender, e);
+                    break;
+                case 4:
+                    Obseracja4(sender, e);
+                    break;
+                case 5:
+                    Obseracja5(sender, e);
+                    break;
+            }
+            SprawdzStrzalki(sender, e);
         }
 
         /// <summary>
