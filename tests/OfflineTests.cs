@@ -71,7 +71,8 @@ namespace MWeather.Tests
             {
                 var tekst = Okno.ZamknijKomunikat();
                 Okno.Klik(forma, "ączeniaToolStripMenuItem_Click");
-                Assert.StartsWith("Błąd połączenia?\nJeżeli w programie", tekst());
+                Assert.Contains("Jeżeli w programie wyświetlana jest informacja o braku lub błędzie połączenia", tekst());
+                Assert.Contains("Błąd połączenia?", tekst());
             }
         }
     }

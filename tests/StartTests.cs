@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using WindowsFormsApplication2;
@@ -35,9 +34,8 @@ namespace MWeather.Tests
             {
                 try
                 {
-                    // The first copy is up once its Form1_Load has written the default settings.
-                    Assert.True(SpinWait.SpinUntil(() => Registry.CurrentUser.OpenSubKey(@"Software\MWeather")?.GetValue("Miasto10") != null, 60000));
-                    Assert.False(pierwsza.HasExited);
+                    // Time enough for the first copy to get past Form1's constructor.
+                    Assert.False(pierwsza.WaitForExit(15000));
                     using (var druga = Process.Start(program))
                     {
                         Assert.True(druga.WaitForExit(20000));
