@@ -44,7 +44,7 @@ namespace MWeather.Tests
                 }
                 finally
                 {
-                    pierwsza.Kill();
+                    if (!pierwsza.HasExited) pierwsza.Kill();
                 }
             }
         }
