@@ -154,9 +154,7 @@ namespace MWeather.Tests
         [Fact]
         public void F5PoZmianieDanychPokazujeNowaTemperatureITendencje()
         {
-            string plik = Environment.GetEnvironmentVariable("MWEATHER_DANE");
-            for (var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); plik == null; d = d.Parent)
-                if (File.Exists(Path.Combine(d.FullName, "stubs", "dane.json"))) plik = Path.Combine(d.FullName, "stubs", "dane.json");
+            string plik = Environment.GetEnvironmentVariable("MWEATHER_DANE") ?? Okno.Stubs("dane.json");
             byte[] dane = File.ReadAllBytes(plik);
             string tekst = File.ReadAllText(plik);
             try

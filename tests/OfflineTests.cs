@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using WindowsFormsApplication2;
@@ -19,8 +18,6 @@ namespace MWeather.Tests
         /// <summary>Stops the web stand-in for the length of the action, then starts it again.</summary>
         static void BezPolaczenia(Action akcja)
         {
-            var katalog = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(katalog.FullName, "stubs", "web.py"))) katalog = katalog.Parent;
             Process.Start("pkill", "-f stubs/web.py").WaitForExit();
             Assert.True(Okno.Czekaj(() => !Slucha(), 5000));
             try
@@ -29,7 +26,7 @@ namespace MWeather.Tests
             }
             finally
             {
-                Process.Start(new ProcessStartInfo("python3", Path.Combine(katalog.FullName, "stubs", "web.py")) { UseShellExecute = false });
+                Process.Start(new ProcessStartInfo("python3", Okno.Stubs("web.py")) { UseShellExecute = false });
                 Assert.True(Okno.Czekaj(Slucha, 10000));
             }
         }

@@ -24,13 +24,6 @@ namespace MWeather.Tests
             for (int i = 0; i < pola.Length; i++) pola[i].SetValue(null, ustawienia[i]);
         }
 
-        static string Stubs(string plik)
-        {
-            var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(d.FullName, "stubs"))) d = d.Parent;
-            return Path.Combine(d.FullName, "stubs", plik);
-        }
-
         [Fact]
         public void UstawieniaZapisaneStosowaneOdRazuIPoRestarcie()
         {
@@ -110,7 +103,7 @@ namespace MWeather.Tests
         [Fact]
         public void ZgloszeniePusteOdrzuconeWyslaneTrafiaDoPoczty()
         {
-            string poczta = Stubs("poczta.txt");
+            string poczta = Okno.Stubs("poczta.txt");
             long przed = File.Exists(poczta) ? new FileInfo(poczta).Length : 0;
             var okno = new Form5();
             okno.Show();
@@ -152,7 +145,7 @@ namespace MWeather.Tests
         [Fact]
         public void NewsPokazanyOdrzuconyNaStaleAEtykietaOtwieraStrone()
         {
-            string przegladarka = Stubs("przegladarka.txt");
+            string przegladarka = Okno.Stubs("przegladarka.txt");
             File.Delete(przegladarka);
             Okno.CzystyRejestr();
             using (var forma = Okno.Otworz())

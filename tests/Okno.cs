@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -14,6 +15,14 @@ namespace MWeather.Tests
     static class Okno
     {
         const BindingFlags Wszystkie = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        /// <summary>A file in the checkout's stubs/ folder.</summary>
+        public static string Stubs(string plik)
+        {
+            var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(d.FullName, "stubs"))) d = d.Parent;
+            return Path.Combine(d.FullName, "stubs", plik);
+        }
 
         /// <summary>Forgets every stored setting, as on a machine where the program never ran.</summary>
         public static void CzystyRejestr()

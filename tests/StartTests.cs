@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using WindowsFormsApplication2;
@@ -27,9 +26,7 @@ namespace MWeather.Tests
         public void DrugaKopiaProgramuKonczySie()
         {
             Okno.CzystyRejestr();
-            var katalog = new DirectoryInfo(System.AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(katalog.FullName, "stubs", "start"))) katalog = katalog.Parent;
-            var program = new ProcessStartInfo(Path.Combine(katalog.FullName, "stubs", "start")) { UseShellExecute = false };
+            var program = new ProcessStartInfo(Okno.Stubs("start")) { UseShellExecute = false };
             using (var pierwsza = Process.Start(program))
             {
                 try
