@@ -1,11 +1,10 @@
 #!/usr/bin/env python3
 """Stand-in for the program's mail server (mail.weatherapp.example): a small SMTP server on
-127.0.0.1:25 that accepts every message and appends it, decoded, to poczta.txt beside this file
-(or the file named by MWEATHER_POCZTA)."""
+127.0.0.1:25 that accepts every message and appends it, decoded, to poczta.txt beside this file."""
 import os, socketserver
 from email import message_from_bytes, policy
 
-POCZTA = os.environ.get('MWEATHER_POCZTA', os.path.join(os.path.dirname(os.path.abspath(__file__)), 'poczta.txt'))
+POCZTA = os.path.join(os.path.dirname(os.path.abspath(__file__)), 'poczta.txt')
 
 
 def zapisz(nadawca, odbiorcy, surowa):
@@ -54,4 +53,4 @@ class Obsluga(socketserver.StreamRequestHandler):
 
 if __name__ == '__main__':
     socketserver.ThreadingTCPServer.allow_reuse_address = True
-    socketserver.ThreadingTCPServer(('127.0.0.1', int(os.environ.get('MWEATHER_SMTP_PORT', '25'))), Obsluga).serve_forever()
+    socketserver.ThreadingTCPServer(('127.0.0.1', 25), Obsluga).serve_forever()

@@ -1,13 +1,13 @@
 #!/usr/bin/env python3
 """Stand-in for the web sites the program reads (forecast, precipitation, the program's own
 site, news, adverts and the connection probe). One HTTP server on 127.0.0.1:80 answers by Host
-and path; every page is rendered at request time from dane.json beside this file (or the file
-named by MWEATHER_DANE), so what the program shows comes from that file."""
+and path; every page is rendered at request time from dane.json beside this file, so what the
+program shows comes from that file."""
 import json, os, sys
 from http.server import ThreadingHTTPServer, BaseHTTPRequestHandler
 from urllib.parse import urlsplit, unquote, parse_qs
 
-DANE = os.environ.get('MWEATHER_DANE', os.path.join(os.path.dirname(os.path.abspath(__file__)), 'dane.json'))
+DANE = os.path.join(os.path.dirname(os.path.abspath(__file__)), 'dane.json')
 
 
 def dane():
@@ -98,4 +98,4 @@ class Obsluga(BaseHTTPRequestHandler):
 
 
 if __name__ == '__main__':
-    ThreadingHTTPServer(('127.0.0.1', int(os.environ.get('MWEATHER_PORT', '80'))), Obsluga).serve_forever()
+    ThreadingHTTPServer(('127.0.0.1', 80), Obsluga).serve_forever()

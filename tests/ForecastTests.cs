@@ -154,7 +154,7 @@ namespace MWeather.Tests
         [Fact]
         public void F5PoZmianieDanychPokazujeNowaTemperatureITendencje()
         {
-            string plik = Environment.GetEnvironmentVariable("MWEATHER_DANE") ?? Okno.Stubs("dane.json");
+            string plik = Okno.Stubs("dane.json");
             byte[] dane = File.ReadAllBytes(plik);
             string tekst = File.ReadAllText(plik);
             try

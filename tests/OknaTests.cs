@@ -78,7 +78,7 @@ namespace MWeather.Tests
         }
 
         [Theory]
-        [InlineData("999.0\n", false, "Dostępna jest nowa wersja programu TORRORA Weather: 999.0")]
+        [InlineData("999.0\n", false, "Dostępna jest nowa wersja programu: 999.0")]
         [InlineData("999.0", true, "Dostępna jest nowa wersja")]
         [InlineData("2.0.0", false, "Masz najnowszą wersję")]
         [InlineData("0.9", false, "Masz najnowszą wersję")]
@@ -126,7 +126,7 @@ namespace MWeather.Tests
         [InlineData("darowiznyToolStripMenuItem_Click", "Form9", "", "Nie udało się pobrać listy")]
         [InlineData("FazaObrazek_Click", "Form6", "", "Pełnia")]
         [InlineData("timerReklama_Tick", "Form7", "", "Prognoza na weekend")]
-        [InlineData("oProgramieToolStripMenuItem2_Click", "Form4", "", "TORRORA Weather 2\nWersja 2.0.0")]
+        [InlineData("oProgramieToolStripMenuItem2_Click", "Form4", "", "Pogoda\nWersja 2.0.0")]
         [InlineData("pictureBox1_Click", "Form8", "", "Obserwacje na żywo to")]
         public void OknoPokazujeSwojaTresc(string handler, string typ, string darowizny, string tresc)
         {

@@ -581,8 +581,8 @@ namespace WindowsFormsApplication2
                 return;
             }
 
-            // Reads a value the way SprawdzOpady does: find the marker, then cut up to the next
-            // '<'. The pages hold each value as <div id="name">value</div>.
+            // Reads a value: finds the marker id="name">, then cuts up to the next '<'. The pages
+            // hold each value as <div id="name">value</div>.
             string Odczyt(string zrodlo, string znacznik)
             {
                 int pozycja = zrodlo.IndexOf("id=\"" + znacznik + "\">", 0, zrodlo.Length) + znacznik.Length + 6;

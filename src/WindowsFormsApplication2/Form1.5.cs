@@ -488,7 +488,7 @@ namespace WindowsFormsApplication2
             }
             catch (System.ComponentModel.Win32Exception)
             {
-                // Mono 6.8 finds xdg-open for an address but never runs it; run it directly.
+                // Mono 6.8 cannot open an address (Win32Exception); run xdg-open with it directly.
                 System.Diagnostics.Process.Start("xdg-open", "http://www.program.example");
             }
         }
@@ -540,7 +540,7 @@ namespace WindowsFormsApplication2
             Version.TryParse((Aktualizacja.Zrodlo ?? "").Trim(), out najnowsza);
             if (najnowsza != null && najnowsza > new Version(Application.ProductVersion))
             {
-                MessageBox.Show("Dostępna jest nowa wersja programu TORRORA Weather: " + najnowsza + ".\nPobierzesz ją ze strony programu.", "Aktualizacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Dostępna jest nowa wersja programu: " + najnowsza + ".\nPobierzesz ją ze strony programu.", "Aktualizacja", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else if (!automatycznie && najnowsza != null)
             {

@@ -4,7 +4,7 @@ namespace WindowsFormsApplication2
 {
     public partial class Form1 : Form
     {
-        // Ustawienia programu; wartości domyślne zapisuje do rejestru pierwsze uruchomienie.
+        // Program settings; the first run writes the defaults to the registry.
         public static class Ustawienia
         {
             public static string Aktualizacja = "Tak";
@@ -19,7 +19,7 @@ namespace WindowsFormsApplication2
             public static string sciezka = Application.StartupPath;
         }
 
-        // Dziesięć zapisanych lokalizacji; wybor to aktywna, klik to ta, którą edytuje Form2.
+        // Ten saved places; wybor is the active one, klik the one Form2 edits.
         public static class Miasta
         {
             public static string miasto, miasto1, miasto2, miasto3, miasto4, miasto5, miasto6, miasto7, miasto8, miasto9, miasto10;

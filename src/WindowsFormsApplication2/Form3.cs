@@ -6,14 +6,14 @@ using System.Windows.Forms;
 namespace WindowsFormsApplication2
 {
 	/// <summary>
-	/// Okno ustawień. Każda lista i każde pole odpowiada jednej wartości, którą Form1_Load czyta z
-	/// klucza Software\MWeather; "Zapisz" zapisuje je do rejestru i do Form1.Ustawienia, a potem
-	/// stosuje od razu przez UstawieniaSet. "Anuluj" niczego nie zmienia.
+	/// The settings window. Each list and box stands for one value that Form1_Load reads from
+	/// Software\MWeather; "Zapisz" stores them in the registry and in Form1.Ustawienia, then
+	/// applies them at once through UstawieniaSet. "Anuluj" changes nothing.
 	/// </summary>
 	public class Form3 : Form
 	{
 		/// <summary>
-		/// Wartości zapisywane przez listy, w kolejności ich pozycji.
+		/// The values the lists store, in the order of their items.
 		/// </summary>
 		private int[] Czasy = new int[5] { 0, 300000, 600000, 1800000, 3600000 };
 
@@ -24,7 +24,7 @@ namespace WindowsFormsApplication2
 		private string[] Kolory = new string[2] { "b", "c" };
 
 		/// <summary>
-		/// Okno główne; po zapisaniu wywoływane jest jego UstawieniaSet.
+		/// The main window; its UstawieniaSet runs after saving.
 		/// </summary>
 		private Form1 Form1;
 
@@ -67,8 +67,8 @@ namespace WindowsFormsApplication2
 		}
 
 		/// <summary>
-		/// Ustawia każdą kontrolkę na bieżącą wartość z Form1.Ustawienia. Przerwa odświeżania spoza
-		/// listy zostaje bez zaznaczenia i zapis ją zachowuje; nieznany tryb startu to zwykły start.
+		/// Sets each control to the current value in Form1.Ustawienia. An interval not in the list
+		/// leaves nothing selected and saving keeps it; an unknown start mode is a normal start.
 		/// </summary>
 		private void Form3_Load(object sender, EventArgs e)
 		{
@@ -83,7 +83,7 @@ namespace WindowsFormsApplication2
 		}
 
 		/// <summary>
-		/// Zapisz: rejestr (Czas jako liczba, jak czyta go Form1_Load), Form1.Ustawienia, UstawieniaSet.
+		/// Zapisz: registry (Czas as a number, as Form1_Load reads it), Form1.Ustawienia, UstawieniaSet.
 		/// </summary>
 		public void button1_Click(object sender, EventArgs e)
 		{
@@ -113,7 +113,7 @@ namespace WindowsFormsApplication2
 		}
 
 		/// <summary>
-		/// Anuluj: zamyka okno bez zapisu.
+		/// Anuluj: closes the window without saving.
 		/// </summary>
 		public void button2_Click(object sender, EventArgs e)
 		{

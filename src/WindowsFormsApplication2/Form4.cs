@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace WindowsFormsApplication2
 {
 	/// <summary>
-	/// Okno "O programie": nazwa programu, jego wersja (Application.ProductVersion) i kontakt z
-	/// autorami przez formularz zgłoszeń (Form5).
+	/// The "O programie" (about) window: the program's name, its version
+	/// (Application.ProductVersion) and the authors' address.
 	/// </summary>
 	public class Form4 : Form
 	{
@@ -20,23 +20,12 @@ namespace WindowsFormsApplication2
 
 		private Label label2;
 
-		private Button button1;
-
 		private Button button2;
 
 		public Form4()
 		{
 			InitializeComponent();
 			labelWersja.Text = "Wersja " + Application.ProductVersion;
-		}
-
-		/// <summary>
-		/// "Napisz do nas" otwiera formularz kontaktowy.
-		/// </summary>
-		private void button1_Click(object sender, EventArgs e)
-		{
-			Form5 formul = new Form5();
-			formul.ShowDialog();
 		}
 
 		private void button2_Click(object sender, EventArgs e)
@@ -59,7 +48,6 @@ namespace WindowsFormsApplication2
 			label1 = new System.Windows.Forms.Label();
 			labelWersja = new System.Windows.Forms.Label();
 			label2 = new System.Windows.Forms.Label();
-			button1 = new System.Windows.Forms.Button();
 			button2 = new System.Windows.Forms.Button();
 			SuspendLayout();
 			pictureBox1.Image = MWEATHERVISTA.Properties.Resources.ikona;
@@ -72,21 +60,14 @@ namespace WindowsFormsApplication2
 			label1.ForeColor = System.Drawing.Color.MidnightBlue;
 			label1.Location = new System.Drawing.Point(72, 12);
 			label1.Name = "label1";
-			label1.Text = "TORRORA Weather 2";
+			label1.Text = "Pogoda";
 			labelWersja.AutoSize = true;
 			labelWersja.Location = new System.Drawing.Point(74, 42);
 			labelWersja.Name = "labelWersja";
 			label2.Location = new System.Drawing.Point(12, 72);
 			label2.Name = "label2";
 			label2.Size = new System.Drawing.Size(336, 60);
-			label2.Text = "Pogoda dla Twojego miasta na dziś i na kolejne dni.\nPytania, uwagi i zgłoszenia błędów wyślesz do autorów przyciskiem \"Napisz do nas\" albo na adres kontakt@weatherapp.example.";
-			button1.Location = new System.Drawing.Point(152, 140);
-			button1.Name = "button1";
-			button1.Size = new System.Drawing.Size(110, 25);
-			button1.TabIndex = 0;
-			button1.Text = "Napisz do nas";
-			button1.UseVisualStyleBackColor = true;
-			button1.Click += new System.EventHandler(button1_Click);
+			label2.Text = "Pogoda dla Twojego miasta na dziś i na kolejne dni.\nPytania, uwagi i zgłoszenia błędów wyślesz do autorów na adres kontakt@weatherapp.example.";
 			button2.Location = new System.Drawing.Point(268, 140);
 			button2.Name = "button2";
 			button2.Size = new System.Drawing.Size(80, 25);
@@ -102,7 +83,6 @@ namespace WindowsFormsApplication2
 			base.Controls.Add(label1);
 			base.Controls.Add(labelWersja);
 			base.Controls.Add(label2);
-			base.Controls.Add(button1);
 			base.Controls.Add(button2);
 			base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			MaximizeBox = false;

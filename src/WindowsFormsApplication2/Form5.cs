@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace WindowsFormsApplication2
 {
 	/// <summary>
-	/// Formularz kontaktowy: adres nadawcy i treść zgłoszenia, wysyłane pocztą (SMTP) do autorów.
+	/// The contact form: the sender's address and the report, mailed (SMTP) to the authors.
 	/// </summary>
 	public class Form5 : Form
 	{
@@ -33,8 +33,8 @@ namespace WindowsFormsApplication2
 		}
 
 		/// <summary>
-		/// Wyślij: pusta wiadomość jest odrzucana bez wysyłania; wysłana zamyka okno, a nieudana
-		/// wysyłka zostawia je otwarte, żeby można było spróbować ponownie.
+		/// Wyślij: an empty message is refused unsent; a sent one closes the window, a failed
+		/// send leaves it open so that it can be tried again.
 		/// </summary>
 		public void button1_Click(object sender, EventArgs e)
 		{
@@ -45,9 +45,9 @@ namespace WindowsFormsApplication2
 			}
 			try
 			{
-				// Adres nadawcy trafia do treści, więc literówka w nim nie blokuje wysyłki.
+				// The sender's address goes into the body, so a typo in it does not stop the send.
 				MailMessage wiadomosc = new MailMessage("mweather@weatherapp.example", "kontakt@weatherapp.example");
-				wiadomosc.Subject = "Zgłoszenie z programu TORRORA Weather " + Application.ProductVersion;
+				wiadomosc.Subject = "Zgłoszenie z programu Pogoda " + Application.ProductVersion;
 				wiadomosc.SubjectEncoding = Encoding.UTF8;
 				wiadomosc.Body = "Adres nadawcy: " + textBoxAdres.Text + "\r\n\r\n" + textBoxWiadomosc.Text;
 				wiadomosc.BodyEncoding = Encoding.UTF8;

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace WindowsFormsApplication2
 {
 	/// <summary>
-	/// Faza księżyca: duży obraz z ResourceKsiezyc dla Form1.Wyniki.faza (1 nów ... 8 sierp
-	/// ubywający) i nazwa fazy.
+	/// Moon phase: the large ResourceKsiezyc picture for Form1.Wyniki.faza (1 new moon ... 8
+	/// waning crescent) and the phase's name.
 	/// </summary>
 	public class Form6 : Form
 	{
@@ -21,7 +21,7 @@ namespace WindowsFormsApplication2
 		public Form6()
 		{
 			InitializeComponent();
-			// Inna wartość niż 1-8 (faza jeszcze nie policzona) zostawia obraz pusty.
+			// A value other than 1-8 (phase not computed yet) leaves the picture empty.
 			switch (Form1.Wyniki.faza)
 			{
 			case 1:

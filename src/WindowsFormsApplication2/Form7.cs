@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace WindowsFormsApplication2
 {
 	/// <summary>
-	/// Reklama: tekst pobrany przez timerReklama_Tick do Form1.Dane.reklama; "Zamknij" zamyka okno.
+	/// Advert: the text timerReklama_Tick downloads into Form1.Dane.reklama; "Zamknij" closes.
 	/// </summary>
 	public class Form7 : Form
 	{

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace WindowsFormsApplication2
 {
 	/// <summary>
-	/// Informacja o obserwacjach na żywo (panel obok pictureBox1 w oknie głównym).
+	/// About the live observations (the panel beside pictureBox1 in the main window).
 	/// </summary>
 	public class Form8 : Form
 	{
@@ -50,7 +50,7 @@ namespace WindowsFormsApplication2
 			label1.Location = new System.Drawing.Point(56, 12);
 			label1.Name = "label1";
 			label1.Size = new System.Drawing.Size(292, 120);
-			label1.Text = "Obserwacje na żywo to krótkie raporty o pogodzie w Twoim mieście: temperatura, warunki, godzina i nick autora.\n\nPrzesyłają je użytkownicy usługi TORRORA Weather Live, a program pobiera z serwera TORRORA Weather do pięciu najnowszych; przeglądasz je strzałkami. Aby dodać własną, zaloguj się w menu Weather Live.";
+			label1.Text = "Obserwacje na żywo to krótkie raporty o pogodzie w Twoim mieście: temperatura, warunki, godzina i nick autora.\n\nPrzesyłają je użytkownicy usługi Weather Live, a program pobiera z serwera do pięciu najnowszych; przeglądasz je strzałkami. Aby dodać własną, zaloguj się w menu Weather Live.";
 			button1.Location = new System.Drawing.Point(268, 140);
 			button1.Name = "button1";
 			button1.Size = new System.Drawing.Size(80, 25);

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace WindowsFormsApplication2
 {
 	/// <summary>
-	/// Darowizny: lista pobrana przez MainWorker_DoWork do Form1.Dane.adresydarowizn, tylko do
-	/// odczytu (można ją zaznaczyć i skopiować).
+	/// Donations: the list MainWorker_DoWork downloads into Form1.Dane.adresydarowizn, read-only
+	/// (it can be selected and copied).
 	/// </summary>
 	public class Form9 : Form
 	{
@@ -29,7 +29,7 @@ namespace WindowsFormsApplication2
 			}
 			else
 			{
-				// Lista przychodzi z serwera z końcami wierszy "\n"; TextBox łamie wiersze tylko na "\r\n".
+				// The server sends the list with "\n" line ends; a TextBox breaks lines only at "\r\n".
 				textBoxDarowizny.Text = Form1.Dane.adresydarowizn.Replace("\r\n", "\n").Replace("\n", "\r\n");
 			}
 		}
@@ -63,7 +63,7 @@ namespace WindowsFormsApplication2
 			label1.Location = new System.Drawing.Point(56, 12);
 			label1.Name = "label1";
 			label1.Size = new System.Drawing.Size(392, 32);
-			label1.Text = "TORRORA Weather jest darmowy. Jeśli chcesz wesprzeć jego rozwój, możesz przekazać darowiznę:";
+			label1.Text = "Program jest darmowy. Jeśli chcesz wesprzeć jego rozwój, możesz przekazać darowiznę:";
 			textBoxDarowizny.Location = new System.Drawing.Point(12, 52);
 			textBoxDarowizny.Multiline = true;
 			textBoxDarowizny.Name = "textBoxDarowizny";
