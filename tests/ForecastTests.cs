@@ -12,6 +12,7 @@ using Xunit;
 namespace MWeather.Tests
 {
     /// <summary>Prognoza wybranego miasta: button2_Click, MainWorker i MainWorker_RunWorkerCompleted na stand-inie.</summary>
+    [Collection(Kolekcja.Nazwa)]
     public class ForecastTests
     {
         /// <summary>Every placeholder picture is the same blank; this marks each image with its class and name.</summary>
@@ -35,7 +36,7 @@ namespace MWeather.Tests
             }
         }
 
-        static ForecastTests() => Znaczone.Wlacz("Properties.Resources", "ResourceKsiezyc", "ResourceMale");
+        static ForecastTests() => Znaczone.Wlacz("Properties.Resources", "ResourceKsiezyc", "ResourceKsiezycMale", "ResourceMale");
 
         static string Znak(PictureBox p) => (string)p.Image?.Tag;
 
@@ -77,7 +78,9 @@ namespace MWeather.Tests
                 Assert.Equal("2.5 mm", L("labelOpady"));
                 Assert.False(Okno.Pole<Label>(forma, "labelSnieg").Visible);
                 Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), L("labData"));
-                Assert.InRange(Form1.Wyniki.faza, 1, 8);
+                // Today's phase in eighths of the mean synodic month since the new moon of 6 January 2000.
+                double wiek = (DateTime.UtcNow - new DateTime(2000, 1, 6, 18, 14, 0, DateTimeKind.Utc)).TotalDays / 29.530588853 % 1;
+                Assert.Equal("ResourceKsiezycMale._" + ((int)Math.Round(wiek * 8) % 8 + 1), Znak(Okno.Pole<PictureBox>(forma, "FazaObrazek")));
                 Assert.Equal("Resources.wzrost", Znak(Okno.Pole<PictureBox>(forma, "pictureTendencja")));
                 Assert.True(Okno.Pole<MenuStrip>(forma, "menuStrip1").Visible);
                 Assert.Equal(1, Form1.Dane.start);

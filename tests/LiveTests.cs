@@ -9,6 +9,7 @@ using Xunit;
 namespace MWeather.Tests
 {
     /// <summary>Live service and observations: the feed with its arrows, log-in state, companion programs.</summary>
+    [Collection(Kolekcja.Nazwa)]
     public class LiveTests
     {
         static Form1 Okno1(string miasto)

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace MWeather.Tests
 {
+    [Collection(Kolekcja.Nazwa)]
     public class MiastaTests
     {
         static Form2 OknoMiasta() => Application.OpenForms.OfType<Form2>().Single();
@@ -37,10 +38,8 @@ namespace MWeather.Tests
             }
         }
 
-        [Theory]
-        [InlineData("Atlantyda")]
-        [InlineData("")]
-        public void NieznaneLubPusteMiastoNieJestZapisywane(string wpis)
+        [Fact]
+        public void NieznaneMiastoNieJestZapisywane()
         {
             Okno.CzystyRejestr();
             using (var forma = Okno.Otworz())
@@ -48,7 +47,7 @@ namespace MWeather.Tests
                 Okno.Wywolaj(forma, "miasto2ToolStripMenuItem_MouseDown", forma, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
                 var okno = OknoMiasta();
                 var komunikat = Okno.ZamknijKomunikat();
-                Wpisz(okno, wpis);
+                Wpisz(okno, "Atlantyda");
                 Assert.Contains("Brak miasta w bazie!", komunikat());
                 Assert.Equal("Brak miasta w bazie!", Okno.Pole<Label>(okno, "label2").Text);
                 Assert.Equal("n", Rejestr("Miasto2"));

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using WindowsFormsApplication2;
@@ -8,6 +9,7 @@ using Xunit;
 namespace MWeather.Tests
 {
     /// <summary>Refreshing without a connection, and the help menu's messages.</summary>
+    [Collection(Kolekcja.Nazwa)]
     public class OfflineTests
     {
         static bool Slucha()
@@ -15,10 +17,11 @@ namespace MWeather.Tests
             try { new TcpClient("www.google.com", 80).Close(); return true; } catch (SocketException) { return false; }
         }
 
-        /// <summary>Stops the web stand-in for the length of the action, then starts it again.</summary>
+        /// <summary>Stops the web stand-in (stubs/start keeps its process id beside its log) for the
+        /// length of the action, then has stubs/start start it again.</summary>
         static void BezPolaczenia(Action akcja)
         {
-            Process.Start("pkill", "-f stubs/web.py").WaitForExit();
+            Process.GetProcessById(int.Parse(File.ReadAllText("/tmp/mweather-web.pid"))).Kill();
             Assert.True(Okno.Czekaj(() => !Slucha(), 5000));
             try
             {
@@ -26,7 +29,7 @@ namespace MWeather.Tests
             }
             finally
             {
-                Process.Start(new ProcessStartInfo("python3", Okno.Stubs("web.py")) { UseShellExecute = false });
+                Process.Start(new ProcessStartInfo(Okno.Stubs("start"), "true") { UseShellExecute = false }).WaitForExit();
                 Assert.True(Okno.Czekaj(Slucha, 10000));
             }
         }
@@ -43,7 +46,7 @@ namespace MWeather.Tests
                 BezPolaczenia(() =>
                 {
                     Okno.Klik(forma, "button2_Click");
-                    Assert.Equal("", Okno.Pole<Label>(forma, "labelMiasto").Text);
+                    Assert.False(Okno.Pole<PictureBox>(forma, "FazaObrazek").Visible);
                     Assert.False(Okno.Pole<ToolStripMenuItem>(forma, "wybierzMiastoToolStripMenuItem").Enabled);
                     Assert.True(forma.button2.Visible);
                 });

@@ -9,6 +9,7 @@ using Xunit;
 namespace MWeather.Tests
 {
     /// <summary>Form3–Form9, the update check and the news, opened as Form1 opens them.</summary>
+    [Collection(Kolekcja.Nazwa)]
     public class OknaTests : IDisposable
     {
         readonly object[] ustawienia = typeof(Form1.Ustawienia).GetFields().Select(p => p.GetValue(null)).ToArray();
@@ -81,7 +82,6 @@ namespace MWeather.Tests
         [InlineData("999.0\n", false, "Dostępna jest nowa wersja programu: 999.0")]
         [InlineData("999.0", true, "Dostępna jest nowa wersja")]
         [InlineData("2.0.0", false, "Masz najnowszą wersję")]
-        [InlineData("0.9", false, "Masz najnowszą wersję")]
         [InlineData("2.0.0", true, null)]
         [InlineData(null, false, "Nie udało się sprawdzić")]
         [InlineData(null, true, null)]

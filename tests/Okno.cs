@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -11,6 +13,39 @@ using Xunit;
 
 namespace MWeather.Tests
 {
+    /// <summary>Every test class runs in this one collection, so that <see cref="Uzytkownik"/> is kept
+    /// before the first test and put back after the last.</summary>
+    [CollectionDefinition(Nazwa)]
+    public class Kolekcja : ICollectionFixture<Uzytkownik>
+    {
+        public const string Nazwa = "Program";
+    }
+
+    /// <summary>What the tests change of the user's setup: the program's registry key and the
+    /// stand-ins' records in stubs/.</summary>
+    public sealed class Uzytkownik : IDisposable
+    {
+        readonly Dictionary<string, (object, RegistryValueKind)> wartosci;
+        readonly Dictionary<string, byte[]> zapisy = new[] { "poczta.txt", "przegladarka.txt", "uruchomienia.txt" }
+            .ToDictionary(p => p, p => File.Exists(Okno.Stubs(p)) ? File.ReadAllBytes(Okno.Stubs(p)) : null);
+
+        public Uzytkownik()
+        {
+            using (var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather"))
+                wartosci = klucz?.GetValueNames().ToDictionary(n => n, n => (klucz.GetValue(n), klucz.GetValueKind(n)));
+        }
+
+        public void Dispose()
+        {
+            Okno.CzystyRejestr();
+            if (wartosci != null)
+                using (var klucz = Registry.CurrentUser.CreateSubKey(@"Software\MWeather"))
+                    foreach (var w in wartosci) klucz.SetValue(w.Key, w.Value.Item1, w.Value.Item2);
+            foreach (var z in zapisy)
+                if (z.Value == null) File.Delete(Okno.Stubs(z.Key)); else File.WriteAllBytes(Okno.Stubs(z.Key), z.Value);
+        }
+    }
+
     /// <summary>Drives Form1 and Form2 the way the program joins them: handlers by name, controls by name.</summary>
     static class Okno
     {

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace MWeather.Tests
 {
+    [Collection(Kolekcja.Nazwa)]
     public class StartTests
     {
         [Fact]
@@ -17,7 +18,7 @@ namespace MWeather.Tests
                 Assert.True(Okno.Pole<Button>(forma, "button3").Visible);
                 Assert.Equal("Witaj w programie TORRORA Weather 2 !", Okno.Pole<Label>(forma, "labelLadowanie").Text);
                 var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather");
-                Assert.Equal(Form1.Ustawienia.CzasAkt, (int)klucz.GetValue("Czas"));
+                Assert.Equal(600000, klucz.GetValue("Czas"));
                 Assert.Equal("n", klucz.GetValue("Miasto3"));
             }
         }

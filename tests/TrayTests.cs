@@ -7,6 +7,7 @@ using Xunit;
 namespace MWeather.Tests
 {
     /// <summary>Minimising to the tray, the tray menu, muting and leaving the program.</summary>
+    [Collection(Kolekcja.Nazwa)]
     public class TrayTests
     {
         static Form1 PoPrognozie()
