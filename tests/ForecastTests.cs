@@ -60,40 +60,50 @@ namespace MWeather.Tests
         [Fact]
         public void KrakowPokazujeWartosciZDaneJson()
         {
-            using (var forma = Krakow())
+            // As on a Polish system, whose decimal separator is a comma.
+            var kultura = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("pl-PL");
+            try
             {
-                string L(string nazwa) => Okno.Pole<Label>(forma, nazwa).Text;
-                Assert.Equal("Kraków", L("labelMiasto"));
-                Assert.Equal("+5°C", L("label1"));
-                Assert.Equal("Odczuwalna: +2°C", L("label10"));
-                Assert.Equal("Wilgotność: 81%", L("label4"));
-                Assert.Equal("991.5 hPa", L("label3")); // 1016.4 hPa at 212 m
-                Assert.Equal("4 m/s", L("label9"));
-                Assert.Equal("sw", Form1.Dane.wiatr);
-                Assert.Equal("Widoczność: 10 km", L("labelWidocznosc"));
-                Assert.Equal("Dziś +6°/-1°", L("labelDzisiaj"));
-                Assert.Equal("ResourceMale.overcastandlightrain", Znak(Okno.Pole<PictureBox>(forma, "pictureJutro")));
-                Assert.Equal("Rano +1°", L("labT1"));
-                Assert.Equal("Średnia: +3°C", L("labSr"));
-                Assert.Equal("2.5 mm", L("labelOpady"));
-                Assert.False(Okno.Pole<Label>(forma, "labelSnieg").Visible);
-                Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), L("labData"));
-                // Today's phase in eighths of the mean synodic month since the new moon of 6 January 2000.
-                double wiek = (DateTime.UtcNow - new DateTime(2000, 1, 6, 18, 14, 0, DateTimeKind.Utc)).TotalDays / 29.530588853 % 1;
-                Assert.Equal("ResourceKsiezycMale._" + ((int)Math.Round(wiek * 8) % 8 + 1), Znak(Okno.Pole<PictureBox>(forma, "FazaObrazek")));
-                Assert.Equal("Resources.wzrost", Znak(Okno.Pole<PictureBox>(forma, "pictureTendencja")));
-                Assert.True(Okno.Pole<MenuStrip>(forma, "menuStrip1").Visible);
-                Assert.Equal(1, Form1.Dane.start);
-
-                // Cork: a foreign address, and no precipitation data; Kraków's rain shows again after it.
-                foreach (var (miasto, temperatura, opady) in new[] { ("Cork", "+9°C", false), ("Kraków", "+5°C", true) })
+                using (var forma = Krakow())
                 {
-                    Form1.Miasta.miasto1 = miasto;
-                    Okno.Klik(forma, "button2_Click");
-                    Assert.True(Okno.Czekaj(() => L("labelMiasto") == miasto), L("labelLadowanie"));
-                    Assert.Equal(temperatura, L("label1"));
-                    Assert.Equal(opady, Okno.Pole<Label>(forma, "labelOpady").Visible);
+                    string L(string nazwa) => Okno.Pole<Label>(forma, nazwa).Text;
+                    Assert.Equal("Kraków", L("labelMiasto"));
+                    Assert.Equal("+5°C", L("label1"));
+                    Assert.Equal("Odczuwalna: +2°C", L("label10"));
+                    Assert.Equal("Wilgotność: 81%", L("label4"));
+                    Assert.Equal("991.5 hPa", L("label3")); // 1016.4 hPa at 212 m
+                    Assert.Equal("4 m/s", L("label9"));
+                    Assert.Equal("sw", Form1.Dane.wiatr);
+                    Assert.Equal("Widoczność: 10 km", L("labelWidocznosc"));
+                    Assert.Equal("Dziś +6°/-1°", L("labelDzisiaj"));
+                    Assert.Equal("ResourceMale.overcastandlightrain", Znak(Okno.Pole<PictureBox>(forma, "pictureJutro")));
+                    Assert.Equal("Rano +1°", L("labT1"));
+                    Assert.Equal("Średnia: +3°C", L("labSr"));
+                    Assert.Equal("2.5 mm", L("labelOpady"));
+                    Assert.False(Okno.Pole<Label>(forma, "labelSnieg").Visible);
+                    Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), L("labData"));
+                    // Today's phase in eighths of the mean synodic month since the new moon of 6 January 2000.
+                    double wiek = (DateTime.UtcNow - new DateTime(2000, 1, 6, 18, 14, 0, DateTimeKind.Utc)).TotalDays / 29.530588853 % 1;
+                    Assert.Equal("ResourceKsiezycMale._" + ((int)Math.Round(wiek * 8) % 8 + 1), Znak(Okno.Pole<PictureBox>(forma, "FazaObrazek")));
+                    Assert.Equal("Resources.wzrost", Znak(Okno.Pole<PictureBox>(forma, "pictureTendencja")));
+                    Assert.True(Okno.Pole<MenuStrip>(forma, "menuStrip1").Visible);
+                    Assert.Equal(1, Form1.Dane.start);
+
+                    // Cork: a foreign address, and no precipitation data; Kraków's rain shows again after it.
+                    foreach (var (miasto, temperatura, opady) in new[] { ("Cork", "+9°C", false), ("Kraków", "+5°C", true) })
+                    {
+                        Form1.Miasta.miasto1 = miasto;
+                        Okno.Klik(forma, "button2_Click");
+                        Assert.True(Okno.Czekaj(() => L("labelMiasto") == miasto), L("labelLadowanie"));
+                        Assert.Equal(temperatura, L("label1"));
+                        Assert.Equal(opady, Okno.Pole<Label>(forma, "labelOpady").Visible);
+                    }
                 }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultura;
             }
         }
 

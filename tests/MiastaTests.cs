@@ -72,6 +72,20 @@ namespace MWeather.Tests
                 Assert.Equal("n", Form1.Miasta.miasto2);
                 Assert.Equal("2. Przypisz", Okno.Pole<ToolStripMenuItem>(forma, "miasto2ToolStripMenuItem").Text);
                 okno.Close();
+
+                // Slot 1 is stored as "Miasto" and "Miasto1" and kept in two fields; deleting it clears them all.
+                Form1.Miasta.wybor = 2;
+                var prawy = new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0);
+                Okno.Wywolaj(forma, "miasto1ToolStripMenuItem_MouseDown", forma, prawy);
+                Wpisz(OknoMiasta(), "gdańsk");
+                Okno.Wywolaj(forma, "miasto1ToolStripMenuItem_MouseDown", forma, prawy);
+                Okno.Klik(OknoMiasta(), "button3_Click");
+                Assert.Null(Rejestr("Miasto"));
+                Assert.Null(Rejestr("Miasto1"));
+                Assert.Equal("n", Form1.Miasta.miasto);
+                Assert.Equal("n", Form1.Miasta.miasto1);
+                OknoMiasta().Close();
+                Form1.Miasta.wybor = 1;
             }
         }
 

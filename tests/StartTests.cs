@@ -20,6 +20,16 @@ namespace MWeather.Tests
                 var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather");
                 Assert.Equal(600000, klucz.GetValue("Czas"));
                 Assert.Equal("n", klucz.GetValue("Miasto3"));
+                Assert.Equal("-100", klucz.GetValue("NajW3"));
+                Assert.Equal("", klucz.GetValue("CzasW3"));
+            }
+            // The next start with a city reads back the records the first run stored.
+            Registry.CurrentUser.OpenSubKey(@"Software\MWeather", true).SetValue("Miasto", "Kraków");
+            Form1.Wyniki.najN3 = 0;
+            using (var forma = Okno.Otworz())
+            {
+                Assert.Equal(-100, Form1.Wyniki.najN3);
+                Okno.Czekaj(() => !Okno.Pole<Label>(forma, "labelLadowanie").Visible);
             }
         }
 

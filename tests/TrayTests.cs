@@ -26,13 +26,15 @@ namespace MWeather.Tests
         [InlineData("w", true, false)]
         [InlineData("t", false, true)]
         [InlineData("wtnn", true, true)]
+        [InlineData("x", false, false)]
         public void MinimalizacjaChowaOknoDoIkonWedlugUstawienia(string ikony, bool ikona1, bool ikona2)
         {
             using (var forma = PoPrognozie())
             {
                 Form1.Ustawienia.ikony = ikony;
                 forma.WindowState = FormWindowState.Minimized;
-                Assert.True(Okno.Czekaj(() => !forma.Visible, 3000));
+                // With no tray icon to bring it back, the window stays on the taskbar.
+                Assert.Equal(ikona1 || ikona2, Okno.Czekaj(() => !forma.Visible, 3000));
                 Assert.Equal(ikona1, forma.notifyIcon1.Visible);
                 Assert.Equal(ikona2, Okno.Pole<NotifyIcon>(forma, "notifyIcon2").Visible);
                 Assert.Equal("Przywróć", Okno.Pole<ToolStripMenuItem>(forma, "toolStripMenuItem1").Text);

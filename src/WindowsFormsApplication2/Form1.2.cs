@@ -66,6 +66,7 @@ namespace WindowsFormsApplication2
 			if (registryKey2 != null)
 			{
 				Form1.Miasta.miasto = (string)registryKey2.GetValue("Miasto");
+				registryKey2.Close();
 			}
 			// Start mode "Tray" hides the window only when the machine has been up for less than
 			// 400000 ms, about 6 minutes and 40 seconds. The app then starts minimised after a
@@ -74,9 +75,9 @@ namespace WindowsFormsApplication2
 			if (flag5)
 			{
 				int tickCount = Environment.TickCount;
-				// Environment.TickCount wraps to a negative value after about 24.9 days of uptime.
-				// It then passes this check, as any negative number is less than 400000.
-				bool flag6 = tickCount < 400000;
+				// Environment.TickCount turns negative after about 24.9 days of uptime; read as
+				// unsigned it keeps counting up to about 49.7 days.
+				bool flag6 = (uint)tickCount < 400000u;
 				if (flag6)
 				{
 					base.ShowInTaskbar = false;
@@ -351,6 +352,7 @@ namespace WindowsFormsApplication2
 				if (flag26)
 				{
 					text = (string)registryKey5.GetValue("pass");
+					registryKey5.Close();
 				}
 				// A stored "pass" value, of any content, marks the status as "online". When the
 				// value is absent, GetValue returns null and Status is not written.
@@ -609,6 +611,10 @@ namespace WindowsFormsApplication2
 			}
 			else
 			{
+				if (registryKey7 != null)
+				{
+					registryKey7.Close();
+				}
 				// First run: every weather control is hidden and only button3 stays visible, since
 				// no city is stored yet.
 				this.labelLadowanie.Text = "Witaj w programie TORRORA Weather 2 !";
@@ -666,7 +672,7 @@ namespace WindowsFormsApplication2
 				// "Software" is opened writable so MWeather can be created under it. Every write
 				// below opens MWeather again, so the key must exist before these writes run.
 				registryKey8 = registryKey8.OpenSubKey("Software", true);
-				registryKey8.CreateSubKey("MWeather");
+				registryKey8.CreateSubKey("MWeather").Close();
 				registryKey8.Close();
 				RegistryKey registryKey9 = Registry.CurrentUser;
 				registryKey9 = registryKey9.OpenSubKey("Software\\MWeather", true);

@@ -441,6 +441,7 @@ namespace WindowsFormsApplication2
                 // News_txt holds the text saved when the user last closed the news, as written in
                 // pictureNews_Click.
                 News_old = (string)News1.GetValue("News_txt");
+                News1.Close();
             }
 
             try

@@ -297,6 +297,7 @@ namespace WindowsFormsApplication2
             Process process = new Process();
             process.StartInfo.FileName = Ustawienia.sciezka + "/mweatherobserwacje.exe";
             process.Start();
+            process.Dispose();
         }
 
         /// <summary>

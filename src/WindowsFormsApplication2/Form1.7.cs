@@ -4,6 +4,7 @@ using System.Net;
 using System.Diagnostics;
 using System.Media;
 using System.Drawing;
+using System.Globalization;
 using Microsoft.Win32;
 
 namespace WindowsFormsApplication2
@@ -187,7 +188,7 @@ namespace WindowsFormsApplication2
             try
             {
                 // sprawdzam czy otrzymam jakąś wartość, czyli poprawny pomiar ciśnienia
-                Convert.ToDouble(Wyniki.cisnienie.Replace('.', ','));
+                Convert.ToDouble(Wyniki.cisnienie.Replace(',', '.'), CultureInfo.InvariantCulture);
                 
                 // Reached both for cities not in the list and for any case whose altitude is set
                 // to 0. Neither case gets a correction.
@@ -206,10 +207,9 @@ namespace WindowsFormsApplication2
                 {
                     // przeliczam ciśnienie dla wysokości miasta /zmiana wysokosci o ok. 8,5 metra powoduje zmianę ciśnienia o 1 hPa/
                     double wysokosci = Wyniki.wysokosc * 0.11728;
-                    // This parse uses the current culture on the original string, not the
-                    // comma-replaced one used in the check above. A failure here also lands in the
-                    // catch.
-                    wysokosci = Convert.ToDouble(Wyniki.cisnienie) - wysokosci;
+                    // Like the check above, this reads a comma or a dot as the decimal point, in
+                    // any culture.
+                    wysokosci = Convert.ToDouble(Wyniki.cisnienie.Replace(',', '.'), CultureInfo.InvariantCulture) - wysokosci;
                     // Continuing the example, 966.288 rounds to 966.3.
                     wysokosci = Math.Round(wysokosci, 1); // math.round to funkcja matmatyczna zaokrąglająca do pierwszego miejsca po przecinku
                     // Convert.ToString follows the current culture. The next step switches a
@@ -251,7 +251,7 @@ namespace WindowsFormsApplication2
             if (Dane.opady == true)
             {
                 // An exception from any of the string cuts below drops to the catch. That catch
-                // only blanks the label text.
+                // blanks the label text and marks the value as unknown.
                 try
                 {
                     // sprawdzam wysokość opadów deszczu
@@ -271,8 +271,8 @@ namespace WindowsFormsApplication2
                 }
                 catch
                 {
-                    // Wyniki.opad is not reset here. The visibility checks below then act on
-                    // whatever value it held before, possibly the snow value from SprawdzSnieg.
+                    // "n" marks the value as unknown, so the check below hides the rain row.
+                    Wyniki.opad = "n";
                     labelOpady.Text = "";
                 }
 

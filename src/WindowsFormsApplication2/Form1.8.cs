@@ -917,6 +917,7 @@ namespace WindowsFormsApplication2
             // ShowDialog blocks this form until Form8 is closed.
             Form8 Okno8 = new Form8();
             Okno8.ShowDialog();
+            Okno8.Dispose();
         }
 
         private void nieMożnaSięZalogowaćzarejestrowaćToolStripMenuItem_Click(object sender, EventArgs e)
@@ -934,6 +935,7 @@ namespace WindowsFormsApplication2
             // Form9 is given this form as its owner and is shown modally.
             Form9 Okno9 = new Form9(this);
             Okno9.ShowDialog();
+            Okno9.Dispose();
         }
 
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
@@ -945,6 +947,7 @@ namespace WindowsFormsApplication2
             // nothing here catches the exception.
             window.StartInfo.FileName = Form1.Ustawienia.sciezka + "/mweatherszczegoly.exe";
             window.Start();
+            window.Dispose();
         }
 
 

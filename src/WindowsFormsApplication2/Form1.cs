@@ -160,14 +160,14 @@ namespace WindowsFormsApplication2
 			if (FormWindowState.Minimized == base.WindowState)
 			{
 				// Tray icons are set up only when button3 is hidden, the city label is not empty
-				// and the weather menu item is enabled. Otherwise the form still hides below, but
-				// no icon is made visible here.
+				// and the weather menu item is enabled. Otherwise no icon is made visible here, and
+				// the form is hidden below only if an icon was already shown.
 				if (!this.button3.Visible && !(this.labelMiasto.Text == "") && this.pogodaToolStripMenuItem.Enabled)
 				{
 					// The meaning of each ikony value follows from the code below. "w" and "wn"
 					// show only notifyIcon1. "t" and "tn" show only notifyIcon2. "wt", "wnt",
 					// "wtn" and "wtnn" show both icons, with the balloon on notifyIcon1. Any other
-					// value makes no icon visible, yet the window is still hidden.
+					// value makes no icon visible.
 					switch (WindowsFormsApplication2.Form1.Ustawienia.ikony)
 					{
 						case "w":
@@ -272,9 +272,12 @@ namespace WindowsFormsApplication2
 				// restores the window. Line 256 switches it back to hide when the window is in the
 				// normal state.
 				this.toolStripMenuItem1.Text = "Przywróć";
-				// Hide removes the window from the taskbar. After this, the form can be reached
-				// only through a tray icon, if one was made visible above.
-				base.Hide();
+				// Hide removes the window from the taskbar, so it runs only when a tray icon is
+				// shown to bring the form back.
+				if (this.notifyIcon1.Visible || this.notifyIcon2.Visible)
+				{
+					base.Hide();
+				}
 				return;
 			}
 			// When the window is maximised, the menu text is left as it was.

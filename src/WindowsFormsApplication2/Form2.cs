@@ -923,7 +923,7 @@ namespace WindowsFormsApplication2
 				// their own locations.
 				RegistryKey registryKey = Registry.CurrentUser;
 				registryKey = registryKey.OpenSubKey("Software", true);
-				registryKey.CreateSubKey("MWeather");
+				registryKey.CreateSubKey("MWeather").Close();
 				registryKey.Close();
 				RegistryKey registryKey2 = Registry.CurrentUser;
 				registryKey2 = registryKey2.OpenSubKey("Software\\MWeather", true);
@@ -1075,7 +1075,9 @@ namespace WindowsFormsApplication2
 			{
 			case 1:
 				registryKey.DeleteValue("Miasto");
+				registryKey.DeleteValue("Miasto1");
 				// "n" is the empty marker that Form2_Load tests for.
+				Form1.Miasta.miasto = "n";
 				Form1.Miasta.miasto1 = "n";
 				break;
 			case 2:
