@@ -17,113 +17,7 @@ namespace WindowsFormsApplication2
         /// </summary>
         public void Obseracja1(object sender, EventArgs e)
         {
-            if (Form1.Obserwacja1.temperatura == "-0" || Form1.Obserwacja1.temperatura == "+0")
-            {
-                labelLiveT.Text = "0°";
-            }
-            else
-            {
-                labelLiveT.Text = Form1.Obserwacja1.temperatura + "°";
-            }
-            DateTime data = Convert.ToDateTime(Form1.Obserwacja1.data);
-            labelLiveG.Text = Form1.Obserwacja1.godzina + " (" + data.ToString("dd.MM") + ")";
-            labelLiveN.Text = Form1.Obserwacja1.nick;
-            labelBlad.Visible = false;
-            pictureLane.Visible = true;
-            labelLiveT.Visible = true;
-            labelLiveG.Visible = true;
-            labelLiveN.Visible = true;
-            pictureLiveP.Visible = true;
-
-            DateTime wschod = Convert.ToDateTime(Form1.Dane.sunrise);
-            DateTime zachod = Convert.ToDateTime(Form1.Dane.sunset);
-            DateTime czas = Convert.ToDateTime(Form1.Obserwacja1.godzina);
-
-            if (Form1.Obserwacja1.warunek == "bezchmurnie")
-            {
-                if (czas < wschod || czas > zachod)
-                {
-                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clearn;
-                }
-                else
-                {
-                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clear_m;
-                }
-            }
-            else
-                if (Form1.Obserwacja1.warunek == "male")
-                {
-                    if (czas < wschod || czas > zachod)
-                    {
-                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.malen;
-                    }
-                    else
-                    {
-                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.male;
-                    }
-                }
-                else
-                    if (Form1.Obserwacja1.warunek == "duze")
-                    {
-                        if (czas < wschod || czas > zachod)
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudyn;
-                        }
-                        else
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudy_m;
-                        }
-                    }
-                    else
-                        if (Form1.Obserwacja1.warunek == "zachmurzone")
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.overcast_m;
-                        }
-                        else
-                            if (Form1.Obserwacja1.warunek == "deszcz")
-                            {
-                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
-                            }
-                            else
-                                if (Form1.Obserwacja1.warunek == "snieg")
-                                {
-                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.snieg_m;
-                                }
-                                else
-                                    if (Form1.Obserwacja1.warunek == "grad")
-                                    {
-                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.grad_m;
-                                    }
-                                    else
-                                        if (Form1.Obserwacja1.warunek == "burza")
-                                        {
-                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.burza;
-                                        }
-                                        else
-                                            if (Form1.Obserwacja1.warunek == "mgla")
-                                            {
-                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mgla_m;
-                                            }
-                                            else
-                                                if (Form1.Obserwacja1.warunek == "mzawka")
-                                                {
-                                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
-                                                }
-                                                else
-                                                    if (Form1.Obserwacja1.warunek == "sniezyca")
-                                                    {
-                                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniezyca;
-                                                    }
-                                                    else
-                                                        if (Form1.Obserwacja1.warunek == "ulewa")
-                                                        {
-                                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.ulewa;
-                                                        }
-                                                        else
-                                                            if (Form1.Obserwacja1.warunek == "sniegdeszcz")
-                                                            {
-                                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniegdeszcz;
-                                                            }
+            PokazObserwacje(Form1.Obserwacja1.temperatura, Form1.Obserwacja1.data, Form1.Obserwacja1.godzina, Form1.Obserwacja1.nick, Form1.Obserwacja1.warunek);
         }
 
         /// <summary>
@@ -131,113 +25,7 @@ namespace WindowsFormsApplication2
         /// </summary>
         public void Obseracja2(object sender, EventArgs e)
         {
-            if (Form1.Obserwacja2.temperatura == "-0" || Form1.Obserwacja2.temperatura == "+0")
-            {
-                labelLiveT.Text = "0°";
-            }
-            else
-            {
-                labelLiveT.Text = Form1.Obserwacja2.temperatura + "°";
-            }
-            DateTime data = Convert.ToDateTime(Form1.Obserwacja2.data);
-            labelLiveG.Text = Form1.Obserwacja2.godzina + " (" + data.ToString("dd.MM") + ")";
-            labelLiveN.Text = Form1.Obserwacja2.nick;
-            labelBlad.Visible = false;
-            pictureLane.Visible = true;
-            labelLiveT.Visible = true;
-            labelLiveG.Visible = true;
-            labelLiveN.Visible = true;
-            pictureLiveP.Visible = true;
-
-            DateTime wschod = Convert.ToDateTime(Form1.Dane.sunrise);
-            DateTime zachod = Convert.ToDateTime(Form1.Dane.sunset);
-            DateTime czas = Convert.ToDateTime(Form1.Obserwacja2.godzina);
-
-            if (Form1.Obserwacja2.warunek == "bezchmurnie")
-            {
-                if (czas < wschod || czas > zachod)
-                {
-                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clearn;
-                }
-                else
-                {
-                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clear_m;
-                }
-            }
-            else
-                if (Form1.Obserwacja2.warunek == "male")
-                {
-                    if (czas < wschod || czas > zachod)
-                    {
-                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.malen;
-                    }
-                    else
-                    {
-                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.male;
-                    }
-                }
-                else
-                    if (Form1.Obserwacja2.warunek == "duze")
-                    {
-                        if (czas < wschod || czas > zachod)
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudyn;
-                        }
-                        else
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudy_m;
-                        }
-                    }
-                    else
-                        if (Form1.Obserwacja2.warunek == "zachmurzone")
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.overcast_m;
-                        }
-                        else
-                            if (Form1.Obserwacja2.warunek == "deszcz")
-                            {
-                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
-                            }
-                            else
-                                if (Form1.Obserwacja2.warunek == "snieg")
-                                {
-                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.snieg_m;
-                                }
-                                else
-                                    if (Form1.Obserwacja2.warunek == "grad")
-                                    {
-                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.grad_m;
-                                    }
-                                    else
-                                        if (Form1.Obserwacja2.warunek == "burza")
-                                        {
-                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.burza;
-                                        }
-                                        else
-                                            if (Form1.Obserwacja2.warunek == "mgla")
-                                            {
-                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mgla_m;
-                                            }
-                                            else
-                                                if (Form1.Obserwacja2.warunek == "mzawka")
-                                                {
-                                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
-                                                }
-                                                else
-                                                    if (Form1.Obserwacja2.warunek == "sniezyca")
-                                                    {
-                                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniezyca;
-                                                    }
-                                                    else
-                                                        if (Form1.Obserwacja2.warunek == "ulewa")
-                                                        {
-                                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.ulewa;
-                                                        }
-                                                        else
-                                                            if (Form1.Obserwacja2.warunek == "sniegdeszcz")
-                                                            {
-                                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniegdeszcz;
-                                                            }
+            PokazObserwacje(Form1.Obserwacja2.temperatura, Form1.Obserwacja2.data, Form1.Obserwacja2.godzina, Form1.Obserwacja2.nick, Form1.Obserwacja2.warunek);
         }
 
         /// <summary>
@@ -355,28 +143,35 @@ namespace WindowsFormsApplication2
         }
 
         /// <summary>
-        /// Shows the third report in the shared report controls; Obseracja4 and Obseracja5 repeat
-        /// the same steps for the fourth and fifth reports, so a change to one should be made in
-        /// all three.
+        /// Shows the third report in the shared report controls.
         /// </summary>
         public void Obseracja3(object sender, EventArgs e)
         {
+            PokazObserwacje(Form1.Obserwacja3.temperatura, Form1.Obserwacja3.data, Form1.Obserwacja3.godzina, Form1.Obserwacja3.nick, Form1.Obserwacja3.warunek);
+        }
+
+        /// <summary>
+        /// Shows one report in the shared report controls; Obseracja1 to Obseracja5 each pass
+        /// theirs.
+        /// </summary>
+        private void PokazObserwacje(string temperatura, string dzien, string godzina, string nick, string warunek)
+        {
             // Signed zeros sent as "-0" or "+0" are shown as plain "0°" so a zero reading never
             // carries a sign; any other value is shown exactly as received, sign included.
-            if (Form1.Obserwacja3.temperatura == "-0" || Form1.Obserwacja3.temperatura == "+0")
+            if (temperatura == "-0" || temperatura == "+0")
             {
                 labelLiveT.Text = "0°";
             }
             else
             {
-                labelLiveT.Text = Form1.Obserwacja3.temperatura + "°";
+                labelLiveT.Text = temperatura + "°";
             }
             // The report date is parsed with the current culture, then shown as day and month
             // only, e.g. "14:30 (07.03)". A date string the culture cannot parse throws here,
             // before any control has been made visible.
-            DateTime data = Convert.ToDateTime(Form1.Obserwacja3.data);
-            labelLiveG.Text = Form1.Obserwacja3.godzina + " (" + data.ToString("dd.MM") + ")";
-            labelLiveN.Text = Form1.Obserwacja3.nick;
+            DateTime data = Convert.ToDateTime(dzien);
+            labelLiveG.Text = godzina + " (" + data.ToString("dd.MM") + ")";
+            labelLiveN.Text = nick;
             // Showing a report hides the error label and reveals the report controls, so these
             // lines must run on every page change, not only on the first one.
             labelBlad.Visible = false;
@@ -391,12 +186,12 @@ namespace WindowsFormsApplication2
             // The sunrise/sunset check compares only times of day, since Convert.ToDateTime of a
             // bare time string puts all three values on the current date. Example: report at 05:10
             // with sunrise 05:40 gives czas < wschod, so the night icon is picked.
-            DateTime czas = Convert.ToDateTime(Form1.Obserwacja3.godzina);
+            DateTime czas = Convert.ToDateTime(godzina);
 
             // Only "bezchmurnie", "male" and "duze" have separate night icons; every other
             // condition shows the same image at any hour. A condition string matching none of the
             // branches leaves pictureLiveP showing the icon of the previously displayed report.
-            if (Form1.Obserwacja3.warunek == "bezchmurnie")
+            if (warunek == "bezchmurnie")
             {
                 // A report made exactly at sunrise or sunset counts as day, because both
                 // comparisons are strict.
@@ -410,7 +205,7 @@ namespace WindowsFormsApplication2
                 }
             }
             else
-                if (Form1.Obserwacja3.warunek == "male")
+                if (warunek == "male")
                 {
                     if (czas < wschod || czas > zachod)
                     {
@@ -422,7 +217,7 @@ namespace WindowsFormsApplication2
                     }
                 }
                 else
-                    if (Form1.Obserwacja3.warunek == "duze")
+                    if (warunek == "duze")
                     {
                         if (czas < wschod || czas > zachod)
                         {
@@ -434,56 +229,55 @@ namespace WindowsFormsApplication2
                         }
                     }
                     else
-                        if (Form1.Obserwacja3.warunek == "zachmurzone")
+                        if (warunek == "zachmurzone")
                         {
                             pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.overcast_m;
                         }
                         else
-                            if (Form1.Obserwacja3.warunek == "deszcz")
+                            if (warunek == "deszcz")
                             {
                                 pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
                             }
                             else
-                                if (Form1.Obserwacja3.warunek == "snieg")
+                                if (warunek == "snieg")
                                 {
                                     pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.snieg_m;
                                 }
                                 else
-                                    if (Form1.Obserwacja3.warunek == "grad")
+                                    if (warunek == "grad")
                                     {
                                         pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.grad_m;
                                     }
                                     else
-                                        if (Form1.Obserwacja3.warunek == "burza")
+                                        if (warunek == "burza")
                                         {
                                             pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.burza;
                                         }
                                         else
-                                            if (Form1.Obserwacja3.warunek == "mgla")
+                                            if (warunek == "mgla")
                                             {
                                                 pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mgla_m;
                                             }
                                             else
-                                                if (Form1.Obserwacja3.warunek == "mzawka")
+                                                if (warunek == "mzawka")
                                                 {
                                                     pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
                                                 }
                                                 else
-                                                    if (Form1.Obserwacja3.warunek == "sniezyca")
+                                                    if (warunek == "sniezyca")
                                                     {
                                                         pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniezyca;
                                                     }
                                                     else
-                                                        if (Form1.Obserwacja3.warunek == "ulewa")
+                                                        if (warunek == "ulewa")
                                                         {
                                                             pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.ulewa;
                                                         }
                                                         else
-                                                            if (Form1.Obserwacja3.warunek == "sniegdeszcz")
+                                                            if (warunek == "sniegdeszcz")
                                                             {
                                                                 pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniegdeszcz;
                                                             }
-
         }
 
 
@@ -492,113 +286,7 @@ namespace WindowsFormsApplication2
         /// </summary>
         public void Obseracja4(object sender, EventArgs e)
         {
-            if (Form1.Obserwacja4.temperatura == "-0" || Form1.Obserwacja4.temperatura == "+0")
-            {
-                labelLiveT.Text = "0°";
-            }
-            else
-            {
-                labelLiveT.Text = Form1.Obserwacja4.temperatura + "°";
-            }
-            DateTime data = Convert.ToDateTime(Form1.Obserwacja4.data);
-            labelLiveG.Text = Form1.Obserwacja4.godzina + " (" + data.ToString("dd.MM") + ")";
-            labelLiveN.Text = Form1.Obserwacja4.nick;
-            labelBlad.Visible = false;
-            pictureLane.Visible = true;
-            labelLiveT.Visible = true;
-            labelLiveG.Visible = true;
-            labelLiveN.Visible = true;
-            pictureLiveP.Visible = true;
-
-            DateTime wschod = Convert.ToDateTime(Form1.Dane.sunrise);
-            DateTime zachod = Convert.ToDateTime(Form1.Dane.sunset);
-            DateTime czas = Convert.ToDateTime(Form1.Obserwacja4.godzina);
-
-            if (Form1.Obserwacja4.warunek == "bezchmurnie")
-            {
-                if (czas < wschod || czas > zachod)
-                {
-                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clearn;
-                }
-                else
-                {
-                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clear_m;
-                }
-            }
-            else
-                if (Form1.Obserwacja4.warunek == "male")
-                {
-                    if (czas < wschod || czas > zachod)
-                    {
-                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.malen;
-                    }
-                    else
-                    {
-                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.male;
-                    }
-                }
-                else
-                    if (Form1.Obserwacja4.warunek == "duze")
-                    {
-                        if (czas < wschod || czas > zachod)
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudyn;
-                        }
-                        else
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudy_m;
-                        }
-                    }
-                    else
-                        if (Form1.Obserwacja4.warunek == "zachmurzone")
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.overcast_m;
-                        }
-                        else
-                            if (Form1.Obserwacja4.warunek == "deszcz")
-                            {
-                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
-                            }
-                            else
-                                if (Form1.Obserwacja4.warunek == "snieg")
-                                {
-                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.snieg_m;
-                                }
-                                else
-                                    if (Form1.Obserwacja4.warunek == "grad")
-                                    {
-                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.grad_m;
-                                    }
-                                    else
-                                        if (Form1.Obserwacja4.warunek == "burza")
-                                        {
-                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.burza;
-                                        }
-                                        else
-                                            if (Form1.Obserwacja4.warunek == "mgla")
-                                            {
-                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mgla_m;
-                                            }
-                                            else
-                                                if (Form1.Obserwacja4.warunek == "mzawka")
-                                                {
-                                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
-                                                }
-                                                else
-                                                    if (Form1.Obserwacja4.warunek == "sniezyca")
-                                                    {
-                                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniezyca;
-                                                    }
-                                                    else
-                                                        if (Form1.Obserwacja4.warunek == "ulewa")
-                                                        {
-                                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.ulewa;
-                                                        }
-                                                        else
-                                                            if (Form1.Obserwacja4.warunek == "sniegdeszcz")
-                                                            {
-                                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniegdeszcz;
-                                                            }
+            PokazObserwacje(Form1.Obserwacja4.temperatura, Form1.Obserwacja4.data, Form1.Obserwacja4.godzina, Form1.Obserwacja4.nick, Form1.Obserwacja4.warunek);
         }
 
         /// <summary>
@@ -607,113 +295,7 @@ namespace WindowsFormsApplication2
         /// </summary>
         public void Obseracja5(object sender, EventArgs e)
         {
-            if (Form1.Obserwacja5.temperatura == "-0" || Form1.Obserwacja5.temperatura == "+0")
-            {
-                labelLiveT.Text = "0°";
-            }
-            else
-            {
-                labelLiveT.Text = Form1.Obserwacja5.temperatura + "°";
-            }
-            DateTime data = Convert.ToDateTime(Form1.Obserwacja5.data);
-            labelLiveG.Text = Form1.Obserwacja5.godzina + " (" + data.ToString("dd.MM") + ")";
-            labelLiveN.Text = Form1.Obserwacja5.nick;
-            labelBlad.Visible = false;
-            pictureLane.Visible = true;
-            labelLiveT.Visible = true;
-            labelLiveG.Visible = true;
-            labelLiveN.Visible = true;
-            pictureLiveP.Visible = true;
-
-            DateTime wschod = Convert.ToDateTime(Form1.Dane.sunrise);
-            DateTime zachod = Convert.ToDateTime(Form1.Dane.sunset);
-            DateTime czas = Convert.ToDateTime(Form1.Obserwacja5.godzina);
-
-            if (Form1.Obserwacja5.warunek == "bezchmurnie")
-            {
-                if (czas < wschod || czas > zachod)
-                {
-                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clearn;
-                }
-                else
-                {
-                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.clear_m;
-                }
-            }
-            else
-                if (Form1.Obserwacja5.warunek == "male")
-                {
-                    if (czas < wschod || czas > zachod)
-                    {
-                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.malen;
-                    }
-                    else
-                    {
-                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.male;
-                    }
-                }
-                else
-                    if (Form1.Obserwacja5.warunek == "duze")
-                    {
-                        if (czas < wschod || czas > zachod)
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudyn;
-                        }
-                        else
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mostlycloudy_m;
-                        }
-                    }
-                    else
-                        if (Form1.Obserwacja5.warunek == "zachmurzone")
-                        {
-                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.overcast_m;
-                        }
-                        else
-                            if (Form1.Obserwacja5.warunek == "deszcz")
-                            {
-                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
-                            }
-                            else
-                                if (Form1.Obserwacja5.warunek == "snieg")
-                                {
-                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.snieg_m;
-                                }
-                                else
-                                    if (Form1.Obserwacja5.warunek == "grad")
-                                    {
-                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.grad_m;
-                                    }
-                                    else
-                                        if (Form1.Obserwacja5.warunek == "burza")
-                                        {
-                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.burza;
-                                        }
-                                        else
-                                            if (Form1.Obserwacja5.warunek == "mgla")
-                                            {
-                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mgla_m;
-                                            }
-                                            else
-                                                if (Form1.Obserwacja5.warunek == "mzawka")
-                                                {
-                                                    pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.mzawka;
-                                                }
-                                                else
-                                                    if (Form1.Obserwacja5.warunek == "sniezyca")
-                                                    {
-                                                        pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniezyca;
-                                                    }
-                                                    else
-                                                        if (Form1.Obserwacja5.warunek == "ulewa")
-                                                        {
-                                                            pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.ulewa;
-                                                        }
-                                                        else
-                                                            if (Form1.Obserwacja5.warunek == "sniegdeszcz")
-                                                            {
-                                                                pictureLiveP.Image = MWEATHERVISTA.ResourceMale40.sniegdeszcz;
-                                                            }
+            PokazObserwacje(Form1.Obserwacja5.temperatura, Form1.Obserwacja5.data, Form1.Obserwacja5.godzina, Form1.Obserwacja5.nick, Form1.Obserwacja5.warunek);
         }
 
         /// <summary>
