@@ -10,6 +10,11 @@ namespace WindowsFormsApplication2
 	/// </summary>
 	public class Form6 : Form
 	{
+		/// <summary>
+		/// The phases' names, in the order of Form1.Wyniki.faza.
+		/// </summary>
+		private string[] Fazy = new string[8] { "Nów", "Sierp przybywający", "Pierwsza kwadra", "Garb przybywający", "Pełnia", "Garb ubywający", "Ostatnia kwadra", "Sierp ubywający" };
+
 		private IContainer components = null;
 
 		private PictureBox pictureKsiezyc;
@@ -22,43 +27,14 @@ namespace WindowsFormsApplication2
 		{
 			InitializeComponent();
 			// A value other than 1-8 (phase not computed yet) leaves the picture empty.
-			switch (Form1.Wyniki.faza)
+			if (Form1.Wyniki.faza >= 1 && Form1.Wyniki.faza <= 8)
 			{
-			case 1:
-				pictureKsiezyc.Image = MWEATHERVISTA.ResourceKsiezyc._1;
-				labelFaza.Text = "Nów";
-				break;
-			case 2:
-				pictureKsiezyc.Image = MWEATHERVISTA.ResourceKsiezyc._2;
-				labelFaza.Text = "Sierp przybywający";
-				break;
-			case 3:
-				pictureKsiezyc.Image = MWEATHERVISTA.ResourceKsiezyc._3;
-				labelFaza.Text = "Pierwsza kwadra";
-				break;
-			case 4:
-				pictureKsiezyc.Image = MWEATHERVISTA.ResourceKsiezyc._4;
-				labelFaza.Text = "Garb przybywający";
-				break;
-			case 5:
-				pictureKsiezyc.Image = MWEATHERVISTA.ResourceKsiezyc._5;
-				labelFaza.Text = "Pełnia";
-				break;
-			case 6:
-				pictureKsiezyc.Image = MWEATHERVISTA.ResourceKsiezyc._6;
-				labelFaza.Text = "Garb ubywający";
-				break;
-			case 7:
-				pictureKsiezyc.Image = MWEATHERVISTA.ResourceKsiezyc._7;
-				labelFaza.Text = "Ostatnia kwadra";
-				break;
-			case 8:
-				pictureKsiezyc.Image = MWEATHERVISTA.ResourceKsiezyc._8;
-				labelFaza.Text = "Sierp ubywający";
-				break;
-			default:
+				pictureKsiezyc.Image = (System.Drawing.Image)MWEATHERVISTA.ResourceKsiezyc.ResourceManager.GetObject("_" + Form1.Wyniki.faza);
+				labelFaza.Text = Fazy[Form1.Wyniki.faza - 1];
+			}
+			else
+			{
 				labelFaza.Text = "Faza nieznana";
-				break;
 			}
 		}
 
