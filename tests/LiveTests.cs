@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using WindowsFormsApplication2;
 using Xunit;
 
@@ -32,11 +31,6 @@ namespace MWeather.Tests
         {
             string plik = Path.Combine(Environment.GetEnvironmentVariable("MWEATHER_STUBS"), "uruchomienia.txt");
             return File.Exists(plik) ? File.ReadAllLines(plik).Count(l => l.Contains(" " + program)) : 0;
-        }
-
-        static void UstawStatus(string status)
-        {
-            using (var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather", true)) klucz.SetValue("Status", status);
         }
 
         static ToolStripMenuItem Menu(Form1 f, string nazwa) => Okno.Pole<ToolStripMenuItem>(f, nazwa);
@@ -117,11 +111,11 @@ namespace MWeather.Tests
         {
             using (var f = Okno1("Kraków"))
             {
-                UstawStatus("online");
+                Okno.Zapisz("Status", "online");
                 Assert.True(Okno.Czekaj(() => Menu(f, "synchronizujZSerweremToolStripMenuItem1").Enabled));
                 Okno.Klik(f, "wylogujToolStripMenuItem_Click");
                 Assert.Equal("Zaloguj (offline)", Menu(f, "wylogujToolStripMenuItem").Text);
-                Assert.Equal("offline", Registry.CurrentUser.OpenSubKey(@"Software\MWeather").GetValue("Status"));
+                Assert.Equal("offline", Okno.Rejestr("Status"));
                 Assert.True(Okno.Czekaj(() => !Menu(f, "synchronizujZSerweremToolStripMenuItem1").Enabled));
             }
         }
@@ -130,11 +124,11 @@ namespace MWeather.Tests
         public void StatusZamknijKonczyProgram()
         {
             var f = Okno1("Kraków");
-            UstawStatus("zamknij");
+            Okno.Zapisz("Status", "zamknij");
             // Application.Exit closes every open form; the program ends when its only form is gone.
             Assert.True(Okno.Czekaj(() => f.IsDisposed || !f.Visible));
             Assert.DoesNotContain(f, Application.OpenForms.Cast<Form>());
-            Assert.Equal("offline", Registry.CurrentUser.OpenSubKey(@"Software\MWeather").GetValue("Status"));
+            Assert.Equal("offline", Okno.Rejestr("Status"));
             f.Dispose();
         }
 

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using WindowsFormsApplication2;
 using Xunit;
 
@@ -18,8 +17,6 @@ namespace MWeather.Tests
             Okno.Wywolaj(okno, "KlawiszEnt", okno, new KeyEventArgs(Keys.Return));
         }
 
-        static object Rejestr(string nazwa) => Registry.CurrentUser.OpenSubKey(@"Software\MWeather").GetValue(nazwa);
-
         [Fact]
         public void PowitanieOtwieraWyborMiastaIZapisujeZnaneMiasto()
         {
@@ -31,7 +28,7 @@ namespace MWeather.Tests
                 Wpisz(OknoMiasta(), "kraków");
                 Assert.Empty(Application.OpenForms.OfType<Form2>());
                 Assert.True(forma.Enabled);
-                Assert.Equal("Kraków", Rejestr("Miasto"));
+                Assert.Equal("Kraków", Okno.Rejestr("Miasto"));
                 Assert.Equal("Kraków", Form1.Miasta.miasto1);
                 Assert.Equal("Kraków", Okno.Pole<ToolStripMenuItem>(forma, "miasto1ToolStripMenuItem").Text);
                 Assert.False(Okno.Pole<Button>(forma, "button3").Visible);
@@ -50,7 +47,7 @@ namespace MWeather.Tests
                 Wpisz(okno, "Atlantyda");
                 Assert.Contains("Brak miasta w bazie!", komunikat());
                 Assert.Equal("Brak miasta w bazie!", Okno.Pole<Label>(okno, "label2").Text);
-                Assert.Equal("n", Rejestr("Miasto2"));
+                Assert.Equal("n", Okno.Rejestr("Miasto2"));
                 okno.Close();
             }
         }
@@ -68,7 +65,7 @@ namespace MWeather.Tests
                 var okno = OknoMiasta();
                 Assert.True(Okno.Pole<Button>(okno, "button3").Visible);
                 Okno.Klik(okno, "button3_Click");
-                Assert.Null(Rejestr("Miasto2"));
+                Assert.Null(Okno.Rejestr("Miasto2"));
                 Assert.Equal("n", Form1.Miasta.miasto2);
                 Assert.Equal("2. Przypisz", Okno.Pole<ToolStripMenuItem>(forma, "miasto2ToolStripMenuItem").Text);
                 okno.Close();
@@ -80,8 +77,8 @@ namespace MWeather.Tests
                 Wpisz(OknoMiasta(), "gdańsk");
                 Okno.Wywolaj(forma, "miasto1ToolStripMenuItem_MouseDown", forma, prawy);
                 Okno.Klik(OknoMiasta(), "button3_Click");
-                Assert.Null(Rejestr("Miasto"));
-                Assert.Null(Rejestr("Miasto1"));
+                Assert.Null(Okno.Rejestr("Miasto"));
+                Assert.Null(Okno.Rejestr("Miasto1"));
                 Assert.Equal("n", Form1.Miasta.miasto);
                 Assert.Equal("n", Form1.Miasta.miasto1);
                 OknoMiasta().Close();
@@ -100,7 +97,7 @@ namespace MWeather.Tests
                 forma.DodatkoweSet(forma, System.EventArgs.Empty);
                 Okno.Klik(forma, "miasto4ToolStripMenuItem_Click");
                 Assert.Equal(4, Form1.Miasta.wybor);
-                Assert.Equal(4, Rejestr("Wybor"));
+                Assert.Equal(4, Okno.Rejestr("Wybor"));
                 Assert.Equal("> Cork (zmień)", Okno.Pole<ToolStripMenuItem>(forma, "wybierzMiastoToolStripMenuItem").Text);
                 Assert.True(Okno.Pole<ToolStripMenuItem>(forma, "miasto4ToolStripMenuItem").Font.Bold);
                 Assert.False(Okno.Pole<ToolStripMenuItem>(forma, "miasto1ToolStripMenuItem").Font.Bold);

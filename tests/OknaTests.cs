@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using WindowsFormsApplication2;
 using Xunit;
 
@@ -30,7 +29,7 @@ namespace MWeather.Tests
         {
             Okno.CzystyRejestr();
             using (Okno.Otworz()) { }
-            Registry.CurrentUser.OpenSubKey(@"Software\MWeather", true).SetValue("Miasto", "Kraków");
+            Okno.Zapisz("Miasto", "Kraków");
             using (var forma = Okno.Otworz())
             {
                 var okno = new Form3(forma);
@@ -64,9 +63,8 @@ namespace MWeather.Tests
                 var okno = new Form3(forma);
                 okno.Show();
                 Okno.Klik(okno, "button1_Click");
-                var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather");
                 Assert.Equal(new object[] { 0, "Zawsze", "c", "n", "Nie" },
-                    new[] { "Czas", "Start", "Kolory", "Dymek", "Aktualizacja" }.Select(n => klucz.GetValue(n)));
+                    new[] { "Czas", "Start", "Kolory", "Dymek", "Aktualizacja" }.Select(Okno.Rejestr));
                 okno = new Form3(forma);
                 okno.Show();
                 Okno.Pole<ComboBox>(okno, "comboBoxStart").SelectedIndex = 0;
@@ -74,7 +72,7 @@ namespace MWeather.Tests
                 Okno.Klik(okno, "button2_Click");
                 Assert.Equal("Zawsze", Form1.Ustawienia.Start);
                 Assert.Equal("n", Form1.Ustawienia.dymek);
-                Assert.Equal("n", Registry.CurrentUser.OpenSubKey(@"Software\MWeather").GetValue("Dymek"));
+                Assert.Equal("n", Okno.Rejestr("Dymek"));
             }
         }
 

@@ -65,6 +65,18 @@ namespace MWeather.Tests
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\MWeather", false);
         }
 
+        /// <summary>A value of the program's registry key.</summary>
+        public static object Rejestr(string nazwa)
+        {
+            using (var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather")) return klucz.GetValue(nazwa);
+        }
+
+        /// <summary>Stores a value in the program's registry key.</summary>
+        public static void Zapisz(string nazwa, object wartosc)
+        {
+            using (var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather", true)) klucz.SetValue(nazwa, wartosc);
+        }
+
         public static T Pole<T>(object forma, string nazwa) => (T)forma.GetType().GetField(nazwa, Wszystkie).GetValue(forma);
 
         public static object Wywolaj(object forma, string metoda, params object[] argumenty) =>

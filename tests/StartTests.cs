@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using WindowsFormsApplication2;
 using Xunit;
 
@@ -17,14 +16,13 @@ namespace MWeather.Tests
             {
                 Assert.True(Okno.Pole<Button>(forma, "button3").Visible);
                 Assert.Equal("Witaj w programie TORRORA Weather 2 !", Okno.Pole<Label>(forma, "labelLadowanie").Text);
-                var klucz = Registry.CurrentUser.OpenSubKey(@"Software\MWeather");
-                Assert.Equal(600000, klucz.GetValue("Czas"));
-                Assert.Equal("n", klucz.GetValue("Miasto3"));
-                Assert.Equal("-100", klucz.GetValue("NajW3"));
-                Assert.Equal("", klucz.GetValue("CzasW3"));
+                Assert.Equal(600000, Okno.Rejestr("Czas"));
+                Assert.Equal("n", Okno.Rejestr("Miasto3"));
+                Assert.Equal("-100", Okno.Rejestr("NajW3"));
+                Assert.Equal("", Okno.Rejestr("CzasW3"));
             }
             // The next start with a city reads back the records the first run stored.
-            Registry.CurrentUser.OpenSubKey(@"Software\MWeather", true).SetValue("Miasto", "Kraków");
+            Okno.Zapisz("Miasto", "Kraków");
             Form1.Wyniki.najN3 = 0;
             using (var forma = Okno.Otworz())
             {

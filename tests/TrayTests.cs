@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using WindowsFormsApplication2;
 using Xunit;
 
@@ -19,8 +18,6 @@ namespace MWeather.Tests
             Okno.Pole<ToolStripMenuItem>(forma, "pogodaToolStripMenuItem").Enabled = true;
             return forma;
         }
-
-        static object Rejestr(string nazwa) => Registry.CurrentUser.OpenSubKey(@"Software\MWeather").GetValue(nazwa);
 
         [Theory]
         [InlineData("w", true, false)]
@@ -78,9 +75,9 @@ namespace MWeather.Tests
             Form1.Wyniki.n2Czas = "05:10";
             Okno.Pole<ToolStripMenuItem>(forma, "zamknijToolStripMenuItem").PerformClick();
             Assert.True(forma.IsDisposed);
-            Assert.Equal("7", Rejestr("NajW2"));
-            Assert.Equal("05:10", Rejestr("CzasN2"));
-            Assert.Equal("offline", Rejestr("Status"));
+            Assert.Equal("7", Okno.Rejestr("NajW2"));
+            Assert.Equal("05:10", Okno.Rejestr("CzasN2"));
+            Assert.Equal("offline", Okno.Rejestr("Status"));
             using (Okno.Otworz())
             {
                 Assert.Equal(7, Form1.Wyniki.najW2);
@@ -107,10 +104,10 @@ namespace MWeather.Tests
             {
                 Okno.Klik(forma, "pictureVol_Click");
                 Assert.False(Form1.Dane.vol);
-                Assert.Equal("off", Rejestr("Vol"));
+                Assert.Equal("off", Okno.Rejestr("Vol"));
             }
             Form1.Dane.vol = true;
-            Registry.CurrentUser.OpenSubKey(@"Software\MWeather", true).SetValue("Miasto", "Kraków");
+            Okno.Zapisz("Miasto", "Kraków");
             using (var forma = Okno.Otworz())
             {
                 Assert.False(Form1.Dane.vol);
