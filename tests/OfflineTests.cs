@@ -70,7 +70,7 @@ namespace MWeather.Tests
             using (var forma = Okno.Otworz())
             {
                 var tekst = Okno.ZamknijKomunikat();
-                Okno.Klik(forma, "ączeniaToolStripMenuItem_Click");
+                Okno.Klik(forma, "błądPołączeniaToolStripMenuItem_Click");
                 Assert.Contains("Jeżeli w programie wyświetlana jest informacja o braku lub błędzie połączenia", tekst());
                 Assert.Contains("Błąd połączenia?", tekst());
             }

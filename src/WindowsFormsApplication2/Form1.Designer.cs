@@ -56,7 +56,7 @@ namespace WindowsFormsApplication2
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.oProgramieToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.wyślijZgłoszenieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ączeniaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.błądPołączeniaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.niestabilnaPracaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.niepoprawneDaneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nieMożnaDodaćWłasnejObserwacjiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -285,7 +285,7 @@ namespace WindowsFormsApplication2
             // 
             resources.ApplyResources(this.miasto3ToolStripMenuItem, "miasto3ToolStripMenuItem");
             this.miasto3ToolStripMenuItem.Name = "miasto3ToolStripMenuItem";
-            this.miasto3ToolStripMenuItem.Click += new System.EventHandler(this.zmieńToolStripMenuItem_Click);
+            this.miasto3ToolStripMenuItem.Click += new System.EventHandler(this.miasto3ToolStripMenuItem_Click);
             this.miasto3ToolStripMenuItem.MouseDown += new System.Windows.Forms.MouseEventHandler(this.miasto3ToolStripMenuItem_MouseDown);
             // 
             // miasto4ToolStripMenuItem
@@ -412,7 +412,7 @@ namespace WindowsFormsApplication2
             // 
             this.oProgramieToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.wyślijZgłoszenieToolStripMenuItem,
-            this.ączeniaToolStripMenuItem,
+            this.błądPołączeniaToolStripMenuItem,
             this.niestabilnaPracaToolStripMenuItem,
             this.niepoprawneDaneToolStripMenuItem,
             this.nieMożnaDodaćWłasnejObserwacjiToolStripMenuItem,
@@ -428,11 +428,11 @@ namespace WindowsFormsApplication2
             this.wyślijZgłoszenieToolStripMenuItem.Name = "wyślijZgłoszenieToolStripMenuItem";
             this.wyślijZgłoszenieToolStripMenuItem.Click += new System.EventHandler(this.wyślijZgłoszenieToolStripMenuItem_Click);
             // 
-            // ączeniaToolStripMenuItem
+            // błądPołączeniaToolStripMenuItem
             // 
-            this.ączeniaToolStripMenuItem.Name = "ączeniaToolStripMenuItem";
-            resources.ApplyResources(this.ączeniaToolStripMenuItem, "ączeniaToolStripMenuItem");
-            this.ączeniaToolStripMenuItem.Click += new System.EventHandler(this.ączeniaToolStripMenuItem_Click);
+            this.błądPołączeniaToolStripMenuItem.Name = "błądPołączeniaToolStripMenuItem";
+            resources.ApplyResources(this.błądPołączeniaToolStripMenuItem, "błądPołączeniaToolStripMenuItem");
+            this.błądPołączeniaToolStripMenuItem.Click += new System.EventHandler(this.błądPołączeniaToolStripMenuItem_Click);
             // 
             // niestabilnaPracaToolStripMenuItem
             // 
@@ -748,7 +748,7 @@ namespace WindowsFormsApplication2
             this.pictureLewa.TabStop = false;
             this.pictureLewa.Click += new System.EventHandler(this.pictureLewa_Click);
             this.pictureLewa.MouseLeave += new System.EventHandler(this.pictureStrzalkaL_MouseLeave);
-            this.pictureLewa.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseMove);
+            this.pictureLewa.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureStrzalkaL_MouseMove);
             // 
             // pictureVol
             // 
@@ -1045,7 +1045,7 @@ namespace WindowsFormsApplication2
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.Load += new System.EventHandler(this.Form1_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.KlawiszF5);
-            this.Resize += new System.EventHandler(this.frmMain_Resize);
+            this.Resize += new System.EventHandler(this.Form1_Resize);
             this.contextMenuStrip1.ResumeLayout(false);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();

@@ -179,11 +179,11 @@ namespace WindowsFormsApplication2
             System.Net.WebClient wc2 = new System.Net.WebClient();
 
             double Jd, latcos;
-            float latitude, longitude, zkw, month, day;
+            float latitude, longitude, year, month, day;
             double zenith;
             double sunrise, sunset;
 
-            string wschod1, wschod2, tom, ddd;
+            string wschod1, wschod2, monthText, dayText;
 
             // Sunrise and sunset are always computed for these fixed coordinates, whatever town is
             // selected, so every town gets the same times.
@@ -191,7 +191,7 @@ namespace WindowsFormsApplication2
             longitude = 21.0000f;
             zenith = -0.833;
 
-            zkw = DateTime.Now.Year;
+            year = DateTime.Now.Year;
             month = DateTime.Now.Month;
             day = DateTime.Now.Day;
 
@@ -199,7 +199,7 @@ namespace WindowsFormsApplication2
             // Day count from the year, month and day using integer-truncated terms; the (month +
             // 9) / 12 part adds one year for March onward so the leap day falls at the end of the
             // counted year.
-            Jd = 367 * zkw - ((int)((7 * (zkw + (((int)(month + 9)) / 12))) / 4)) + (int)((275 * month) / 9) + day - 730531.5;
+            Jd = 367 * year - ((int)((7 * (year + (((int)(month + 9)) / 12))) / 4)) + (int)((275 * month) / 9) + day - 730531.5;
             // Converts the day count to Julian centuries; latcos is reused below for a different
             // value.
             latcos = Jd / 36525;
@@ -307,21 +307,21 @@ namespace WindowsFormsApplication2
 
             // Month and day are zero-padded to two digits, so month 3 and day 5 give "03" and
             // "05".
-            tom = Convert.ToString(DateTime.Now.Month);
-            if (tom.Length < 2)
+            monthText = Convert.ToString(DateTime.Now.Month);
+            if (monthText.Length < 2)
             {
-                 tom = "0" + tom ;
+                 monthText = "0" + monthText ;
             }
-            ddd = Convert.ToString(DateTime.Now.Day);
-            if (ddd.Length < 2)
+            dayText = Convert.ToString(DateTime.Now.Day);
+            if (dayText.Length < 2)
             {
-                ddd = "0" + ddd;
+                dayText = "0" + dayText;
             }
 
-            string conkt;
+            string dateText;
 
-             // conkt is yyyyMMdd, used as the details query value for today's detailed forecast.
-             conkt = Convert.ToString(DateTime.Now.Year) + tom + ddd ;
+             // dateText is yyyyMMdd, used as the details query value for today's detailed forecast.
+             dateText = Convert.ToString(DateTime.Now.Year) + monthText + dayText ;
 
             wc2.Dispose();
 
@@ -331,155 +331,155 @@ namespace WindowsFormsApplication2
             // entry here fall through to the default and use their own name.
             if (Miasta.miasto == "Szczecin")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + Miasta.miasto + " Pogodno?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + Miasta.miasto + " Pogodno?details=" + dateText);
             }
             else if (Miasta.miasto == "Będzin")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Dąbrowa Górnicza?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Dąbrowa Górnicza?details=" + dateText);
             }
             else if (Miasta.miasto == "Rybnik")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Radlin?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Radlin?details=" + dateText);
             }
             else if (Miasta.miasto == "Brzozów")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Sanok?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Sanok?details=" + dateText);
             }
             else if (Miasta.miasto == "Goczałkowice-Zdrój")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Pszczyna?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Pszczyna?details=" + dateText);
             }
             else if (Miasta.miasto == "Żywiec")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Bielsko-Biała?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Bielsko-Biała?details=" + dateText);
             }
             else if (Miasta.miasto == "Zegrze Południowe")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Legionowo?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Legionowo?details=" + dateText);
             }
             else if (Miasta.miasto == "Nysa")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + Miasta.miasto + " Zamłmie?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + Miasta.miasto + " Zamłmie?details=" + dateText);
             }
             else if (Miasta.miasto == "Mikołów")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Katowice?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Katowice?details=" + dateText);
             }
             else if (Miasta.miasto == "Małogoszcz")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Włoszczowa?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Włoszczowa?details=" + dateText);
             }
             else if (Miasta.miasto == "Starachowice")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Skarżysko-Kamienna?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Skarżysko-Kamienna?details=" + dateText);
             }
             else if (Miasta.miasto == "Łeba")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Lębork?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Lębork?details=" + dateText);
             }
             else if (Miasta.miasto == "Zwoleń")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Radom?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Radom?details=" + dateText);
             }
             else if (Miasta.miasto == "Pionki")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Radom?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Radom?details=" + dateText);
             }
             else if (Miasta.miasto == "Chojnów")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Polkowice?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Polkowice?details=" + dateText);
             }
             else if (Miasta.miasto == "Chocianów")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Polkowice?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Polkowice?details=" + dateText);
             }
             else if (Miasta.miasto == "Szczyrk")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Bielsko-Biała?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Bielsko-Biała?details=" + dateText);
             }
             else if (Miasta.miasto == "Pyzdry")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Słupca?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Słupca?details=" + dateText);
             }
             else if (Miasta.miasto == "Przedbórz")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Radomsko?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Radomsko?details=" + dateText);
             }
             else if (Miasta.miasto == "Payerbach")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Austria/Neunkirchen?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Austria/Neunkirchen?details=" + dateText);
             }
             else if (Miasta.miasto == "Hanower")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Germany/Hannover?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Germany/Hannover?details=" + dateText);
             }
             else if (Miasta.miasto == "Bielefeld")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Germany/Bielefeld?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Germany/Bielefeld?details=" + dateText);
             }
             else if (Miasta.miasto == "Münster")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Germany/Munster?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Germany/Munster?details=" + dateText);
             } 
             else if (Miasta.miasto == "Rugby")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/United_Kingdom/Rugby?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/United_Kingdom/Rugby?details=" + dateText);
             }
             else if (Miasta.miasto == "Rzym")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Italy/Rome?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Italy/Rome?details=" + dateText);
             }
             else if (Miasta.miasto == "Dublin")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Eire/Dublin?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Eire/Dublin?details=" + dateText);
             }
             else if (Miasta.miasto == "Brwinów")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Grodzisk Mazowiecki?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Grodzisk Mazowiecki?details=" + dateText);
             }
             else if (Miasta.miasto == "Tychy")
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Pszczyna?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + "Pszczyna?details=" + dateText);
             }
             else if (Miasta.miasto == "Bantry")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://www.foreca.com/Eire/Beanntrai?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://www.foreca.com/Eire/Beanntrai?details=" + dateText);
             }
             else if (Miasta.miasto == "Cork")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://www.foreca.com/Eire/Cork?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://www.foreca.com/Eire/Cork?details=" + dateText);
             }
             else if (Miasta.miasto == "Skibbereen")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://www.foreca.com/Eire/An_Sciobairin?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://www.foreca.com/Eire/An_Sciobairin?details=" + dateText);
             }
             else if (Miasta.miasto == "Castelnuovo Berardenga")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://www.foreca.com/Italy/Castelnuovo_Berardenga?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://www.foreca.com/Italy/Castelnuovo_Berardenga?details=" + dateText);
             }
             else if (Miasta.miasto == "Karvina")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Karvina?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Karvina?details=" + dateText);
             }
             else if (Miasta.miasto == "Ostrava")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Ostrava?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Ostrava?details=" + dateText);
             }
             else if (Miasta.miasto == "Havirov")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Havirov?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Havirov?details=" + dateText);
             }
             else if (Miasta.miasto == "Cesky Tesin")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Cesky_Tesin?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Cesky_Tesin?details=" + dateText);
             }
             else if (Miasta.miasto == "Szklarska Poręba")
             {
-                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Harrachov?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString("http://foreca.com/Czech_Republic/Harrachov?details=" + dateText);
             }
             else
             {
-                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + Miasta.miasto + "?details=" + conkt);
+                Dane.zrodlo2 = wc3.DownloadString(Dane.adres + Miasta.miasto + "?details=" + dateText);
             }
             wc3.Dispose();
 

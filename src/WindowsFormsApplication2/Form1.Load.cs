@@ -84,7 +84,7 @@ namespace WindowsFormsApplication2
 					base.WindowState = FormWindowState.Minimized;
 					// The resize handler is called directly because changing WindowState inside
 					// Load does not by itself run the tray-hiding logic that handler holds.
-					this.frmMain_Resize(sender, e);
+					this.Form1_Resize(sender, e);
 				}
 			}
 			else
@@ -94,7 +94,7 @@ namespace WindowsFormsApplication2
 				{
 					base.ShowInTaskbar = false;
 					base.WindowState = FormWindowState.Minimized;
-					this.frmMain_Resize(sender, e);
+					this.Form1_Resize(sender, e);
 				}
 			}
 			this.warunki.Image = null;

@@ -113,10 +113,10 @@ namespace WindowsFormsApplication2
         }
 
         // Zmień na miasto №3
-        private void zmieńToolStripMenuItem_Click(object sender, EventArgs e)
+        private void miasto3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // This handler serves slot 3, whatever its name says. It follows the same rules as
-            // slot 2: placeholder text means assign, any other text means select.
+            // Slot 3 follows the same rules as slot 2: placeholder text means assign, any other
+            // text means select.
             if (miasto3ToolStripMenuItem.Text == "3. Przypisz")
             {
                 // Form2 reads slot number 3 from Miasta.klik.
@@ -554,7 +554,7 @@ namespace WindowsFormsApplication2
         }
 
 //POMOC I ZGŁOSZENIA BŁĘDU
-        private void ączeniaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void błądPołączeniaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The help items only show fixed text and change no state.
             MessageBox.Show("Jeżeli w programie wyświetlana jest informacja o braku lub błędzie połączenia...\n...sprawdź, czy Twój komputer ma dostęp do Internetu, oraz czy TORRORA Weather nie jest blokowany przez zaporę systemową Firewall.\nMożesz także skontaktować się za pomocą formularza, aby otrzymać pomoc!", "Błąd połączenia?", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -456,7 +456,7 @@ namespace WindowsFormsApplication2
         /// The arrows get their active images on MouseMove and their normal images on MouseLeave.
         /// Each Move handler needs a matching Leave handler, or the arrow stays highlighted.
         /// </summary>
-        private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
+        private void pictureStrzalkaL_MouseMove(object sender, MouseEventArgs e)
         {
             pictureLewa.BackgroundImage = MWEATHERVISTA.Properties.Resources.strzalka_Lak;
         }
@@ -547,14 +547,14 @@ namespace WindowsFormsApplication2
 
         private void FazaObrazek_Click(object sender, EventArgs e)
         {
-            Form6 zadania2 = new Form6();
-            zadania2.ShowDialog();
+            Form6 ksiezyc = new Form6();
+            ksiezyc.ShowDialog();
         }
 
         private void labData_Click(object sender, EventArgs e)
         {
-            Form6 zadania2 = new Form6();
-            zadania2.ShowDialog();
+            Form6 ksiezyc = new Form6();
+            ksiezyc.ShowDialog();
         }
 
         private void pictureBox2_Click(object sender, EventArgs e)

@@ -53,7 +53,7 @@ namespace WindowsFormsApplication2
 		private Label labelNews;
 		private PictureBox pictureNews;
 		private ToolStripMenuItem wyślijZgłoszenieToolStripMenuItem;
-		private ToolStripMenuItem ączeniaToolStripMenuItem;
+		private ToolStripMenuItem błądPołączeniaToolStripMenuItem;
 		private ToolStripMenuItem oProgramieToolStripMenuItem2;
 		private ToolStripMenuItem niestabilnaPracaToolStripMenuItem;
 		private ToolTip toolTip2;
@@ -155,7 +155,7 @@ namespace WindowsFormsApplication2
 			return result;
 		}
 
-		private void frmMain_Resize(object sender, EventArgs e)
+		private void Form1_Resize(object sender, EventArgs e)
 		{
 			if (FormWindowState.Minimized == base.WindowState)
 			{
