@@ -176,8 +176,6 @@ namespace WindowsFormsApplication2
             // slower calculation below.
             wc.Dispose();
 
-            System.Net.WebClient wc2 = new System.Net.WebClient();
-
             double Jd, latcos;
             float latitude, longitude, year, month, day;
             double zenith;
@@ -322,8 +320,6 @@ namespace WindowsFormsApplication2
 
              // dateText is yyyyMMdd, used as the details query value for today's detailed forecast.
              dateText = Convert.ToString(DateTime.Now.Year) + monthText + dayText ;
-
-            wc2.Dispose();
 
             System.Net.WebClient wc3 = new System.Net.WebClient();
             // This chain must stay in step with the first one: each town substitutes the same

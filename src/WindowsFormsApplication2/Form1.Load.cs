@@ -32,31 +32,27 @@ namespace WindowsFormsApplication2
 				// Any stored icon mode outside the eight recognised codes, including a missing
 				// value (null), falls back to "w". The tray-icon switch further down relies on
 				// ikony holding one of these codes.
-				bool flag = Form1.Ustawienia.ikony != "w" && Form1.Ustawienia.ikony != "wn" && Form1.Ustawienia.ikony != "t" && Form1.Ustawienia.ikony != "tn" && Form1.Ustawienia.ikony != "wt" && Form1.Ustawienia.ikony != "wnt" && Form1.Ustawienia.ikony != "wtn" && Form1.Ustawienia.ikony != "wtnn";
-				if (flag)
+				if (Form1.Ustawienia.ikony != "w" && Form1.Ustawienia.ikony != "wn" && Form1.Ustawienia.ikony != "t" && Form1.Ustawienia.ikony != "tn" && Form1.Ustawienia.ikony != "wt" && Form1.Ustawienia.ikony != "wnt" && Form1.Ustawienia.ikony != "wtn" && Form1.Ustawienia.ikony != "wtnn")
 				{
 					Form1.Ustawienia.ikony = "w";
 				}
 				Form1.Ustawienia.KolorT = (string)registryKey.GetValue("Kolory");
 				// Colour mode accepts only "b" or "c"; anything else, including null, becomes "b".
-				bool flag2 = Form1.Ustawienia.KolorT != "b" && Form1.Ustawienia.KolorT != "c";
-				if (flag2)
+				if (Form1.Ustawienia.KolorT != "b" && Form1.Ustawienia.KolorT != "c")
 				{
 					Form1.Ustawienia.KolorT = "b";
 				}
 				Form1.Ustawienia.dymek = (string)registryKey.GetValue("Dymek");
 				// The balloon setting accepts only "t" or "n"; a missing or unknown value becomes
 				// "t".
-				bool flag3 = Form1.Ustawienia.dymek != "t" && Form1.Ustawienia.dymek != "n";
-				if (flag3)
+				if (Form1.Ustawienia.dymek != "t" && Form1.Ustawienia.dymek != "n")
 				{
 					Form1.Ustawienia.dymek = "t";
 				}
 				Form1.Ustawienia.minimalizuj = (string)registryKey.GetValue("Minimalizuj");
 				// The minimise setting must be exactly "Tak" or "Nie" and defaults to "Nie". The
 				// comparison is case-sensitive, so "tak" is also reset.
-				bool flag4 = Form1.Ustawienia.minimalizuj != "Tak" && Form1.Ustawienia.minimalizuj != "Nie";
-				if (flag4)
+				if (Form1.Ustawienia.minimalizuj != "Tak" && Form1.Ustawienia.minimalizuj != "Nie")
 				{
 					Form1.Ustawienia.minimalizuj = "Nie";
 				}
@@ -71,14 +67,11 @@ namespace WindowsFormsApplication2
 			// Start mode "Tray" hides the window only when the machine has been up for less than
 			// 400000 ms, about 6 minutes and 40 seconds. The app then starts minimised after a
 			// boot, but not when launched by hand later. "Zawsze" minimises on every start.
-			bool flag5 = Form1.Ustawienia.Start == "Tray";
-			if (flag5)
+			if (Form1.Ustawienia.Start == "Tray")
 			{
-				int tickCount = Environment.TickCount;
 				// Environment.TickCount turns negative after about 24.9 days of uptime; read as
 				// unsigned it keeps counting up to about 49.7 days.
-				bool flag6 = (uint)tickCount < 400000u;
-				if (flag6)
+				if ((uint)Environment.TickCount < 400000u)
 				{
 					base.ShowInTaskbar = false;
 					base.WindowState = FormWindowState.Minimized;
@@ -89,8 +82,7 @@ namespace WindowsFormsApplication2
 			}
 			else
 			{
-				bool flag7 = Form1.Ustawienia.Start == "Zawsze";
-				if (flag7)
+				if (Form1.Ustawienia.Start == "Zawsze")
 				{
 					base.ShowInTaskbar = false;
 					base.WindowState = FormWindowState.Minimized;
@@ -108,8 +100,7 @@ namespace WindowsFormsApplication2
 			this.labelWidocznosc.Visible = false;
 			// label1 was hidden just above, so this check is always true at this point and the
 			// loading label stays visible.
-			bool flag8 = !this.label1.Visible;
-			if (flag8)
+			if (!this.label1.Visible)
 			{
 				this.labelLadowanie.Visible = true;
 			}
@@ -130,13 +121,11 @@ namespace WindowsFormsApplication2
 			// forecast times, records, city slots and sound flag. Values normalised above are
 			// replaced by this read.
 			RegistryKey registryKey3 = Registry.CurrentUser.OpenSubKey("Software\\MWeather");
-			bool flag9 = registryKey3 != null;
-			if (flag9)
+			if (registryKey3 != null)
 			{
 				Form1.Ustawienia.Aktualizacja = (string)registryKey3.GetValue("Aktualizacja");
 				Form1.Ustawienia.minimalizuj = (string)registryKey3.GetValue("Minimalizuj");
-				bool flag10 = Form1.Ustawienia.minimalizuj != "Tak" && Form1.Ustawienia.minimalizuj != "Nie";
-				if (flag10)
+				if (Form1.Ustawienia.minimalizuj != "Tak" && Form1.Ustawienia.minimalizuj != "Nie")
 				{
 					Form1.Ustawienia.minimalizuj = "Nie";
 				}
@@ -144,20 +133,17 @@ namespace WindowsFormsApplication2
 				Form1.Ustawienia.Start = (string)registryKey3.GetValue("Start");
 				Form1.Ustawienia.tempod = (string)registryKey3.GetValue("Odczuwalna");
 				Form1.Ustawienia.ikony = (string)registryKey3.GetValue("Ikony");
-				bool flag11 = Form1.Ustawienia.ikony != "w" && Form1.Ustawienia.ikony != "wn" && Form1.Ustawienia.ikony != "t" && Form1.Ustawienia.ikony != "tn" && Form1.Ustawienia.ikony != "wt" && Form1.Ustawienia.ikony != "wnt" && Form1.Ustawienia.ikony != "wtn" && Form1.Ustawienia.ikony != "wtnn";
-				if (flag11)
+				if (Form1.Ustawienia.ikony != "w" && Form1.Ustawienia.ikony != "wn" && Form1.Ustawienia.ikony != "t" && Form1.Ustawienia.ikony != "tn" && Form1.Ustawienia.ikony != "wt" && Form1.Ustawienia.ikony != "wnt" && Form1.Ustawienia.ikony != "wtn" && Form1.Ustawienia.ikony != "wtnn")
 				{
 					Form1.Ustawienia.ikony = "w";
 				}
 				Form1.Ustawienia.KolorT = (string)registryKey3.GetValue("Kolory");
-				bool flag12 = Form1.Ustawienia.KolorT != "b" && Form1.Ustawienia.KolorT != "c";
-				if (flag12)
+				if (Form1.Ustawienia.KolorT != "b" && Form1.Ustawienia.KolorT != "c")
 				{
 					Form1.Ustawienia.KolorT = "b";
 				}
 				Form1.Ustawienia.dymek = (string)registryKey3.GetValue("Dymek");
-				bool flag13 = Form1.Ustawienia.dymek != "t" && Form1.Ustawienia.dymek != "n";
-				if (flag13)
+				if (Form1.Ustawienia.dymek != "t" && Form1.Ustawienia.dymek != "n")
 				{
 					Form1.Ustawienia.dymek = "t";
 				}
@@ -229,69 +215,59 @@ namespace WindowsFormsApplication2
 				}
 				// Each day and night time pair is filled together. A null day value marks both as
 				// "nd", even if the night value was present.
-				bool flag14 = Form1.Wyniki.w1Czas == null;
-				if (flag14)
+				if (Form1.Wyniki.w1Czas == null)
 				{
 					Form1.Wyniki.w1Czas = "nd";
 					Form1.Wyniki.n1Czas = "nd";
 				}
-				bool flag15 = Form1.Wyniki.w2Czas == null;
-				if (flag15)
+				if (Form1.Wyniki.w2Czas == null)
 				{
 					Form1.Wyniki.w2Czas = "nd";
 					Form1.Wyniki.n2Czas = "nd";
 				}
-				bool flag16 = Form1.Wyniki.w3Czas == null;
-				if (flag16)
+				if (Form1.Wyniki.w3Czas == null)
 				{
 					Form1.Wyniki.w3Czas = "nd";
 					Form1.Wyniki.n3Czas = "nd";
 				}
-				bool flag17 = Form1.Wyniki.w4Czas == null;
-				if (flag17)
+				if (Form1.Wyniki.w4Czas == null)
 				{
 					Form1.Wyniki.w4Czas = "nd";
 					Form1.Wyniki.n4Czas = "nd";
 				}
-				bool flag18 = Form1.Wyniki.w5Czas == null;
-				if (flag18)
+				if (Form1.Wyniki.w5Czas == null)
 				{
 					Form1.Wyniki.w5Czas = "nd";
 					Form1.Wyniki.n5Czas = "nd";
 				}
-				bool flag19 = Form1.Wyniki.w6Czas == null;
-				if (flag19)
+				if (Form1.Wyniki.w6Czas == null)
 				{
 					Form1.Wyniki.w6Czas = "nd";
 					Form1.Wyniki.n6Czas = "nd";
 				}
-				bool flag20 = Form1.Wyniki.w7Czas == null;
-				if (flag20)
+				if (Form1.Wyniki.w7Czas == null)
 				{
 					Form1.Wyniki.w7Czas = "nd";
 					Form1.Wyniki.n7Czas = "nd";
 				}
-				bool flag21 = Form1.Wyniki.w8Czas == null;
-				if (flag21)
+				if (Form1.Wyniki.w8Czas == null)
 				{
 					Form1.Wyniki.w8Czas = "nd";
 					Form1.Wyniki.n8Czas = "nd";
 				}
-				bool flag22 = Form1.Wyniki.w9Czas == null;
-				if (flag22)
+				if (Form1.Wyniki.w9Czas == null)
 				{
 					Form1.Wyniki.w9Czas = "nd";
 					Form1.Wyniki.n9Czas = "nd";
 				}
-				bool flag23 = Form1.Wyniki.w10Czas == null;
-				if (flag23)
+				if (Form1.Wyniki.w10Czas == null)
 				{
 					Form1.Wyniki.w10Czas = "nd";
 					Form1.Wyniki.n10Czas = "nd";
 				}
 				// Sound defaults to "on". If a record value fails to parse, the Int16 conversion
 				// throws before "Vol" is read, so sound stays on.
-				string left = "on";
+				string vol = "on";
 				try
 				{
 					// Convert.ToInt16 on a null string returns 0, so a missing record reads as 0.
@@ -317,7 +293,7 @@ namespace WindowsFormsApplication2
 					Form1.Wyniki.najN9 = Convert.ToInt16((string)registryKey3.GetValue("NajN9"));
 					Form1.Wyniki.najW10 = Convert.ToInt16((string)registryKey3.GetValue("NajW10"));
 					Form1.Wyniki.najN10 = Convert.ToInt16((string)registryKey3.GetValue("NajN10"));
-					left = (string)registryKey3.GetValue("Vol");
+					vol = (string)registryKey3.GetValue("Vol");
 				}
 				catch
 				{
@@ -325,16 +301,14 @@ namespace WindowsFormsApplication2
 				registryKey3.Close();
 				// Only "on" and "off" change the sound state. A "Vol" value that is null or
 				// anything else leaves the icon and Dane.vol as they were.
-				bool flag24 = left == "on";
-				if (flag24)
+				if (vol == "on")
 				{
 					this.pictureVol.Image = Resources.volon;
 					Form1.Dane.vol = true;
 				}
 				else
 				{
-					bool flag25 = left == "off";
-					if (flag25)
+					if (vol == "off")
 					{
 						this.pictureVol.Image = Resources.voloff;
 						Form1.Dane.vol = false;
@@ -346,18 +320,16 @@ namespace WindowsFormsApplication2
 				// Miasta.wybor above.
 				registryKey4.SetValue("Wybor", 1);
 				registryKey4.Close();
-				string text = "";
+				string pass = "";
 				RegistryKey registryKey5 = Registry.CurrentUser.OpenSubKey("Software\\MWeather");
-				bool flag26 = registryKey5 != null;
-				if (flag26)
+				if (registryKey5 != null)
 				{
-					text = (string)registryKey5.GetValue("pass");
+					pass = (string)registryKey5.GetValue("pass");
 					registryKey5.Close();
 				}
 				// A stored "pass" value, of any content, marks the status as "online". When the
 				// value is absent, GetValue returns null and Status is not written.
-				bool flag27 = text != null;
-				if (flag27)
+				if (pass != null)
 				{
 					RegistryKey registryKey6 = Registry.CurrentUser;
 					registryKey6 = registryKey6.OpenSubKey("Software\\MWeather", true);
@@ -367,8 +339,7 @@ namespace WindowsFormsApplication2
 				registryKey.Close();
 			}
 			RegistryKey registryKey7 = Registry.CurrentUser.OpenSubKey("Software\\MWeather");
-			bool flag28 = registryKey7 != null;
-			if (flag28)
+			if (registryKey7 != null)
 			{
 				Form1.Miasta.miasto = (string)registryKey7.GetValue("Miasto");
 			}
@@ -377,8 +348,7 @@ namespace WindowsFormsApplication2
 			Form1.Miasta.miasto1 = Form1.Miasta.miasto;
 			// A saved city is what separates a configured install from a first run. With no key or
 			// no city, the else branch creates the default settings.
-			bool flag29 = registryKey7 != null && Form1.Miasta.miasto != null;
-			if (flag29)
+			if (registryKey7 != null && Form1.Miasta.miasto != null)
 			{
 				registryKey7.Close();
 				// The moon phase is computed before the forecast is fetched, and Wyniki.faza is
@@ -386,8 +356,7 @@ namespace WindowsFormsApplication2
 				this.FazaKsiezyca(sender, e);
 				// Tray icons by code: "wn" and "wnt" show icon 1 only; "tn" and "wtn" show icon 2
 				// only; "wtnn" shows both; "w", "t" and "wt" show neither.
-				bool flag30 = Form1.Ustawienia.ikony == "wn";
-				if(flag30)
+				if (Form1.Ustawienia.ikony == "wn")
 				{
 					this.notifyIcon1.Visible = true;
 					this.notifyIcon2.Visible = false;
@@ -428,8 +397,7 @@ namespace WindowsFormsApplication2
 					this.notifyIcon1.Visible = false;
 				}
 				this.DodatkoweSet(sender, e);
-				bool vol = Form1.Dane.vol;
-				if(vol)
+				if (Form1.Dane.vol)
 				{
 					SoundPlayer soundPlayer = new SoundPlayer();
 					soundPlayer.Stream = Resources.witaj;
@@ -437,8 +405,7 @@ namespace WindowsFormsApplication2
 				}
 				// With a connection, the refresh button's handler loads the forecast. Otherwise
 				// the offline screen is built and the counter timer is started.
-				bool flag31 = this.ConnectionExists();
-				if (flag31)
+				if (this.ConnectionExists())
 				{
 					this.button2_Click(sender, e);
 				}
@@ -447,8 +414,7 @@ namespace WindowsFormsApplication2
 					// ConnectionExists is called again here, so the state can change between the
 					// two calls. If it comes back true, neither the forecast nor the offline
 					// screen is shown.
-					bool flag32 = !this.ConnectionExists();
-					if(flag32)
+					if (!this.ConnectionExists())
 					{
 						this.FazaObrazek.Visible = false;
 						this.labData.Visible = false;
@@ -500,81 +466,51 @@ namespace WindowsFormsApplication2
 						this.licznik.Enabled = true;
 						// The tray icons are set again with the same mapping as above, after the
 						// offline screen is built.
-						bool flag33 = Form1.Ustawienia.ikony == "wn";
-						if(flag33)
+						if (Form1.Ustawienia.ikony == "wn")
 						{
 							this.notifyIcon1.Visible = true;
 							this.notifyIcon2.Visible = false;
 						}
-						else
+						else if (Form1.Ustawienia.ikony == "tn")
 						{
-							bool flag34 = Form1.Ustawienia.ikony == "tn";
-							if(flag34)
-							{
-								this.notifyIcon2.Visible = true;
-								this.notifyIcon1.Visible = false;
-							}
-							else
-							{
-								bool flag35 = Form1.Ustawienia.ikony == "wnt";
-								if(flag35)
-								{
-									this.notifyIcon1.Visible = true;
-									this.notifyIcon2.Visible = false;
-								}
-								else
-								{
-									bool flag36 = Form1.Ustawienia.ikony == "wtn";
-									if(flag36)
-									{
-										this.notifyIcon2.Visible = true;
-										this.notifyIcon1.Visible = false;
-									}
-									else
-									{
-										bool flag37 = Form1.Ustawienia.ikony == "wtnn";
-										if(flag37)
-										{
-											this.notifyIcon2.Visible = true;
-											this.notifyIcon1.Visible = true;
-										}
-										else
-										{
-											bool flag38 = Form1.Ustawienia.ikony == "w";
-											if(flag38)
-											{
-												this.notifyIcon2.Visible = false;
-												this.notifyIcon1.Visible = false;
-											}
-											else
-											{
-												bool flag39 = Form1.Ustawienia.ikony == "t";
-												if(flag39)
-												{
-													this.notifyIcon2.Visible = false;
-													this.notifyIcon1.Visible = false;
-												}
-												else
-												{
-													bool flag40 = Form1.Ustawienia.ikony == "wt";
-													if(flag40)
-													{
-														this.notifyIcon2.Visible = false;
-														this.notifyIcon1.Visible = false;
-													}
-												}
-											}
-										}
-									}
-								}
-							}
+							this.notifyIcon2.Visible = true;
+							this.notifyIcon1.Visible = false;
+						}
+						else if (Form1.Ustawienia.ikony == "wnt")
+						{
+							this.notifyIcon1.Visible = true;
+							this.notifyIcon2.Visible = false;
+						}
+						else if (Form1.Ustawienia.ikony == "wtn")
+						{
+							this.notifyIcon2.Visible = true;
+							this.notifyIcon1.Visible = false;
+						}
+						else if (Form1.Ustawienia.ikony == "wtnn")
+						{
+							this.notifyIcon2.Visible = true;
+							this.notifyIcon1.Visible = true;
+						}
+						else if (Form1.Ustawienia.ikony == "w")
+						{
+							this.notifyIcon2.Visible = false;
+							this.notifyIcon1.Visible = false;
+						}
+						else if (Form1.Ustawienia.ikony == "t")
+						{
+							this.notifyIcon2.Visible = false;
+							this.notifyIcon1.Visible = false;
+						}
+						else if (Form1.Ustawienia.ikony == "wt")
+						{
+							this.notifyIcon2.Visible = false;
+							this.notifyIcon1.Visible = false;
 						}
 					}
 				}
-				// Wyniki.faza is converted to Int32. Values from 1 to 8 pick a small moon image,
-				// and any other value leaves FazaObrazek as it was, which is empty from the reset
-				// above. Convert.ToInt32 throws if faza cannot be converted.
-				switch (Convert.ToInt32(Form1.Wyniki.faza))
+				// Values of Wyniki.faza from 1 to 8 pick a small moon image, and any other value
+				// leaves FazaObrazek as it was, which is empty from the reset above.
+				switch (Form1.Wyniki.faza)
 				{
 				case 1:
 					this.FazaObrazek.Image = ResourceKsiezycMale._1;
@@ -603,8 +539,7 @@ namespace WindowsFormsApplication2
 				}
 				// News is fetched only after a third connection check, so it is skipped when the
 				// connection has dropped since the forecast request.
-				bool flag41 = this.ConnectionExists();
-				if (flag41)
+				if (this.ConnectionExists())
 				{
 					this.PobierzNews();
 				}
@@ -660,8 +595,7 @@ namespace WindowsFormsApplication2
 				this.button3.Visible = true;
 				// Dane.vol is read here before any "Vol" value is loaded on this path, so its
 				// current default decides whether the welcome sound plays.
-				bool flag42 = Form1.Dane.vol;
-				if (flag42)
+				if (Form1.Dane.vol)
 				{
 					SoundPlayer soundPlayer2 = new SoundPlayer();
 					soundPlayer2.Stream = Resources.witaj;
@@ -721,44 +655,37 @@ namespace WindowsFormsApplication2
 				// with it counts as later.
 				registryKey18.SetValue("CzasProgramu", "10.10.1888");
 				registryKey18.Close();
-				string text2 = "NajN";
 				for (int i = 1; i <= 10; i++)
 				{
-					text2 = "NajN" + Convert.ToString(i);
 					RegistryKey registryKey19 = Registry.CurrentUser;
 					registryKey19 = registryKey19.OpenSubKey("Software\\MWeather", true);
 					// Night records start at -100, below any real temperature, so the first real
 					// reading replaces them.
-					registryKey19.SetValue(text2, "-100");
+					registryKey19.SetValue("NajN" + Convert.ToString(i), "-100");
 					registryKey19.Close();
 				}
 				for (int j = 1; j <= 10; j++)
 				{
-					string text3 = "NajW" + Convert.ToString(j);
 					RegistryKey registryKey20 = Registry.CurrentUser;
 					registryKey20 = registryKey20.OpenSubKey("Software\\MWeather", true);
-					registryKey20.SetValue(text3, "-100");
+					registryKey20.SetValue("NajW" + Convert.ToString(j), "-100");
 					registryKey20.Close();
 				}
-				string text4 = "CzasN";
-				string text5 = "CzasW";
 				for (int k = 1; k <= 10; k++)
 				{
-					text4 = "CzasN" + Convert.ToString(k);
 					RegistryKey registryKey21 = Registry.CurrentUser;
 					registryKey21 = registryKey21.OpenSubKey("Software\\MWeather", true);
 					// Night time slots are stored as empty strings. On the next start they are
 					// read back as "" rather than null, so the "nd" fallback does not apply to
 					// them.
-					registryKey21.SetValue(text4, "");
+					registryKey21.SetValue("CzasN" + Convert.ToString(k), "");
 					registryKey21.Close();
 				}
 				for (int l = 1; l <= 10; l++)
 				{
-					text4 = "CzasW" + Convert.ToString(l);
 					RegistryKey registryKey22 = Registry.CurrentUser;
 					registryKey22 = registryKey22.OpenSubKey("Software\\MWeather", true);
-					registryKey22.SetValue(text4, "");
+					registryKey22.SetValue("CzasW" + Convert.ToString(l), "");
 					registryKey22.Close();
 				}
 				RegistryKey registryKey23 = Registry.CurrentUser;
@@ -813,8 +740,7 @@ namespace WindowsFormsApplication2
 			GC.Collect();
 			// The advert timer starts only when Dane.testdar is positive; zero or a negative value
 			// leaves it off.
-			bool flag43 = Form1.Dane.testdar > 0;
-			if(flag43)
+			if (Form1.Dane.testdar > 0)
 			{
 				this.timerReklama.Enabled = true;
 			}

@@ -31,8 +31,7 @@ namespace WindowsFormsApplication2
 
             // Only phases 1 to 8 have an image; any other value leaves the previous image in
             // place.
-            int fazaksiezyca = Convert.ToInt32(Wyniki.faza);
-            switch (fazaksiezyca)
+            switch (Wyniki.faza)
             {
                 case 1:
                     FazaObrazek.Image = MWEATHERVISTA.ResourceKsiezycMale._1;
@@ -168,7 +167,7 @@ namespace WindowsFormsApplication2
                     pictureJutro.Visible = false;
                     picturePojutrze.Visible = false;
                     pictureDzisiaj.Visible = false;
-                    BackgroundImage = (Image)MWEATHERVISTA.Properties.Resources.blad;
+                    BackgroundImage = MWEATHERVISTA.Properties.Resources.blad;
                     label3.Text = "";
                     label4.Text = "";
                     label6.Text = "";

@@ -137,7 +137,6 @@ namespace WindowsFormsApplication2
 
 		private bool ConnectionExists()
 		{
-			bool result;
 			try
 			{
 				// The TcpClient constructor resolves the host and connects synchronously, so this
@@ -146,13 +145,12 @@ namespace WindowsFormsApplication2
 				// is reported as false.
 				TcpClient tcpClient = new TcpClient("www.google.com", 80);
 				tcpClient.Close();
-				result = true;
+				return true;
 			}
 			catch (Exception)
 			{
-				result = false;
+				return false;
 			}
-			return result;
 		}
 
 		private void Form1_Resize(object sender, EventArgs e)
@@ -168,7 +166,7 @@ namespace WindowsFormsApplication2
 					// show only notifyIcon1. "t" and "tn" show only notifyIcon2. "wt", "wnt",
 					// "wtn" and "wtnn" show both icons, with the balloon on notifyIcon1. Any other
 					// value makes no icon visible.
-					switch (WindowsFormsApplication2.Form1.Ustawienia.ikony)
+					switch (Ustawienia.ikony)
 					{
 						case "w":
 							this.notifyIcon1.Visible = true;
@@ -179,7 +177,7 @@ namespace WindowsFormsApplication2
 							this.notifyIcon1.BalloonTipTitle = this.labelMiasto.Text + "  " + this.label1.Text;
 							// A balloon appears only when dymek is exactly "t". With any other
 							// value the icon is still shown, just without a balloon.
-							if (WindowsFormsApplication2.Form1.Ustawienia.dymek == "t")
+							if (Ustawienia.dymek == "t")
 							{
 								// The argument is a timeout in milliseconds. Windows may apply its
 								// own minimum and maximum display times instead.
@@ -190,7 +188,7 @@ namespace WindowsFormsApplication2
 							this.notifyIcon1.Visible = true;
 							this.notifyIcon1.BalloonTipText = "Wiatr: " + Dane.wiatr + " " + this.label9.Text + "\nCiśnienie " + Wyniki.cisnienie + " hPa";
 							this.notifyIcon1.BalloonTipTitle = this.labelMiasto.Text + "  " + this.label1.Text;
-							if (WindowsFormsApplication2.Form1.Ustawienia.dymek == "t")
+							if (Ustawienia.dymek == "t")
 							{
 								this.notifyIcon1.ShowBalloonTip(1000);
 							}
@@ -198,13 +196,13 @@ namespace WindowsFormsApplication2
 					}
 					// This check runs after the switch rather than inside it. "t" falls through
 					// the switch untouched, so notifyIcon2 is set here.
-					if (WindowsFormsApplication2.Form1.Ustawienia.ikony == "t")
+					if (Ustawienia.ikony == "t")
 					{
 						this.notifyIcon2.Visible = true;
 						this.notifyIcon1.Visible = false;
 						this.notifyIcon2.BalloonTipText = "Wiatr: " + Dane.wiatr + " " + this.label9.Text + "\nCiśnienie " + Wyniki.cisnienie + " hPa";
 						this.notifyIcon2.BalloonTipTitle = this.labelMiasto.Text + "  " + this.label1.Text;
-						if (WindowsFormsApplication2.Form1.Ustawienia.dymek == "t")
+						if (Ustawienia.dymek == "t")
 						{
 							this.notifyIcon2.ShowBalloonTip(1000);
 						}
@@ -212,57 +210,57 @@ namespace WindowsFormsApplication2
 
 					// This chain is separate from the "t" check above. Only one of its branches
 					// can match for any single ikony value.
-					if (WindowsFormsApplication2.Form1.Ustawienia.ikony == "tn")
+					if (Ustawienia.ikony == "tn")
 					{
 						this.notifyIcon2.Visible = true;
 						this.notifyIcon1.Visible = false;
 						this.notifyIcon2.BalloonTipText = "Wiatr: " + Dane.wiatr + " " + this.label9.Text + "\nCiśnienie " + Wyniki.cisnienie + " hPa";
 						this.notifyIcon2.BalloonTipTitle = this.labelMiasto.Text + "  " + this.label1.Text;
-						if (WindowsFormsApplication2.Form1.Ustawienia.dymek == "t")
+						if (Ustawienia.dymek == "t")
 						{
 							this.notifyIcon2.ShowBalloonTip(1000);
 						}
 					}
-					else if (WindowsFormsApplication2.Form1.Ustawienia.ikony == "wt")
+					else if (Ustawienia.ikony == "wt")
 					{
 						this.notifyIcon1.Visible = true;
 						this.notifyIcon2.Visible = true;
 						this.notifyIcon1.BalloonTipText = "Wiatr: " + Dane.wiatr + " " + this.label9.Text + "\nCiśnienie " + Wyniki.cisnienie + " hPa";
 						this.notifyIcon1.BalloonTipTitle = this.labelMiasto.Text + "  " + this.label1.Text;
-						if (WindowsFormsApplication2.Form1.Ustawienia.dymek == "t")
+						if (Ustawienia.dymek == "t")
 						{
 							this.notifyIcon1.ShowBalloonTip(1000);
 						}
 					}
-					else if (WindowsFormsApplication2.Form1.Ustawienia.ikony == "wnt")
+					else if (Ustawienia.ikony == "wnt")
 					{
 						this.notifyIcon1.Visible = true;
 						this.notifyIcon2.Visible = true;
 						this.notifyIcon1.BalloonTipText = "Wiatr: " + Dane.wiatr + " " + this.label9.Text + "\nCiśnienie " + Wyniki.cisnienie + " hPa";
 						this.notifyIcon1.BalloonTipTitle = this.labelMiasto.Text + "  " + this.label1.Text;
-						if (WindowsFormsApplication2.Form1.Ustawienia.dymek == "t")
+						if (Ustawienia.dymek == "t")
 						{
 							this.notifyIcon1.ShowBalloonTip(1000);
 						}
 					}
-					else if (WindowsFormsApplication2.Form1.Ustawienia.ikony == "wtn")
+					else if (Ustawienia.ikony == "wtn")
 					{
 						this.notifyIcon1.Visible = true;
 						this.notifyIcon2.Visible = true;
 						this.notifyIcon1.BalloonTipText = "Wiatr: " + Dane.wiatr + " " + this.label9.Text + "\nCiśnienie " + Wyniki.cisnienie + " hPa";
 						this.notifyIcon1.BalloonTipTitle = this.labelMiasto.Text + "  " + this.label1.Text;
-						if (WindowsFormsApplication2.Form1.Ustawienia.dymek == "t")
+						if (Ustawienia.dymek == "t")
 						{
 							this.notifyIcon1.ShowBalloonTip(1000);
 						}
 					}
-					else if (WindowsFormsApplication2.Form1.Ustawienia.ikony == "wtnn")
+					else if (Ustawienia.ikony == "wtnn")
 					{
 						this.notifyIcon1.Visible = true;
 						this.notifyIcon2.Visible = true;
 						this.notifyIcon1.BalloonTipText = "Wiatr: " + Dane.wiatr + " " + this.label9.Text + "\nCiśnienie " + Wyniki.cisnienie + " hPa";
 						this.notifyIcon1.BalloonTipTitle = this.labelMiasto.Text + "  " + this.label1.Text;
-						if (WindowsFormsApplication2.Form1.Ustawienia.dymek == "t")
+						if (Ustawienia.dymek == "t")
 						{
 							this.notifyIcon1.ShowBalloonTip(1000);
 						}
