@@ -297,586 +297,579 @@ namespace WindowsFormsApplication2
 		/// </summary>
 		public void button1_Click(object sender, EventArgs e)
 		{
-			// num is set to 1 on entry, so the body runs exactly once. The continue after "Podaj
-			// miasto!" therefore leaves the loop.
-			int num = 0;
-			while (num == 0)
+			label2.Text = "Sprawdzam...";
+			string text = " ";
+			// labelKraj.Text picks the text box to read. These codes must match the items in
+			// listBox1 and the cases in listBox1_SelectedIndexChanged.
+			if (labelKraj.Text == "PL")
 			{
-				num = 1;
-				label2.Text = "Sprawdzam...";
-				string text = " ";
-				// labelKraj.Text picks the text box to read. These codes must match the items in
-				// listBox1 and the cases in listBox1_SelectedIndexChanged.
-				if (labelKraj.Text == "PL")
-				{
-					text = textBox1.Text;
-				}
-				else if (labelKraj.Text == "IT")
-				{
-					text = textBoxIT.Text;
-				}
-				else if (labelKraj.Text == "IE")
-				{
-					text = textBoxIE.Text;
-				}
-				else if (labelKraj.Text == "CZ")
-				{
-					text = textBoxCZ.Text;
-				}
-				else if (labelKraj.Text == "DE")
-				{
-					text = textBoxDE.Text;
-				}
-				else if (labelKraj.Text == "AU")
-				{
-					text = textBoxAU.Text;
-				}
-				else if (labelKraj.Text == "GB")
-				{
-					text = textBoxGB.Text;
-				}
-				// text keeps its initial " " only when labelKraj holds a code not listed above.
-				if (text == " ")
-				{
-					label2.Text = "Podaj miasto!";
-					MessageBox.Show("Podaj miasto!", "Podaj miasto!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					continue;
-				}
-				string text2 = text.ToLower();
-				// Input is lowercased before matching, so the check ignores case. The lookup is
-				// one shared list and does not depend on the chosen country: a Polish name typed
-				// into the IE box is accepted too. Single-word names live here because the code
-				// below capitalises only the first letter. Entries added to the autocomplete lists
-				// must also be added here or in a branch below, or they will be rejected.
-				if (text2 == "andrychów" || text2 == "augustów" || text2 == "barlinek" || text2 == "bartoszyce" || text2 == "belzec" || text2 == "bełchatów" || text2 == "białogard" || text2 == "białystok" || text2 == "bielawa" || text2 == "biskupiec" || text2 == "biłgoraj" || text2 == "bochnia" || text2 == "bogatynia" || text2 == "bolesławiec" || text2 == "braniewo" || text2 == "brodnica" || text2 == "brzeg" || text2 == "brzesko" || text2 == "brzeszcze" || text2 == "brzeziny" || text2 == "bydgoszcz" || text2 == "bytom" || text2 == "bytów" || text2 == "błonie" || text2 == "chełm" || text2 == "chełmek" || text2 == "chełmno" || text2 == "chełmża" || text2 == "chodzież" || text2 == "chojnice" || text2 == "chojnów" || text2 == "chorzów" || text2 == "choszczno" || text2 == "chrzanów" || text2 == "ciechanów" || text2 == "ciechocinek" || text2 == "cielętniki" || text2 == "cieszyn" || text2 == "cybinka" || text2 == "czarnków" || text2 == "czeladź" || text2 == "czempiń" || text2 == "czerwionka" || text2 == "częstochowa" || text2 == "człuchów" || text2 == "darłowo" || text2 == "drezdenko" || text2 == "działdowo" || text2 == "dzierżoniów" || text2 == "dębica" || text2 == "dęblin" || text2 == "dębno" || text2 == "elbląg" || text2 == "ełk" || text2 == "garwolin" || text2 == "gdańsk" || text2 == "gdynia" || text2 == "giżycko" || text2 == "gliwice" || text2 == "gniezno" || text2 == "goleniów" || text2 == "gorlice" || text2 == "gostyń" || text2 == "gołcza" || text2 == "gołdap" || text2 == "grajewo" || text2 == "grodków" || text2 == "grudziądz" || text2 == "gryfice" || text2 == "gryfino" || text2 == "grójec" || text2 == "gubin" || text2 == "góra" || text2 == "głogów" || text2 == "głowno" || text2 == "głubczyce" || text2 == "głuchołazy" || text2 == "hajnówka" || text2 == "hrubieszów" || text2 == "inowrocław" || text2 == "iława" || text2 == "janikowo" || text2 == "jarocin" || text2 == "jarosław" || text2 == "jastrowie" || text2 == "jasło" || text2 == "jawor" || text2 == "jaworzno" || text2 == "jelcz" || text2 == "józefów" || text2 == "jędrzejów" || text2 == "kalety" || text2 == "kalisz" || text2 == "karczew" || text2 == "kartuzy" || text2 == "katowice" || text2 == "kielce" || text2 == "kluczbork" || text2 == "knurów" || text2 == "kobyłka" || text2 == "kolno" || text2 == "koluszki" || text2 == "konin" || text2 == "koronowo" || text2 == "koszalin" || text2 == "kowary" || text2 == "kozienice" || text2 == "koło" || text2 == "kołobrzeg" || text2 == "końskie" || text2 == "kościan" || text2 == "kościerzyna" || text2 == "kożuchów" || text2 == "krajenka" || text2 == "kraków" || text2 == "krapkowice" || text2 == "krasnystaw" || text2 == "kraśnik" || text2 == "krosno" || text2 == "krotoszyn" || text2 == "kruszwica" || text2 == "krynica" || text2 == "krzeszowice" || text2 == "krępa" || text2 == "kutno" || text2 == "kwidzyn" || text2 == "kępno" || text2 == "kętrzyn" || text2 == "kęty" || text2 == "kłobuck" || text2 == "kłodzko" || text2 == "legionowo" || text2 == "legnica" || text2 == "leszno" || text2 == "leżajsk" || text2 == "libiąż" || text2 == "limanowa" || text2 == "lipno" || text2 == "lubaczów" || text2 == "lubartów" || text2 == "lubawa" || text2 == "lubań" || text2 == "lubin" || text2 == "lublin" || text2 == "lubliniec" || text2 == "luboń" || text2 == "lubsko" || text2 == "ludgierzowice" || text2 == "lębork" || text2 == "malbork" || text2 == "margonin" || text2 == "marki" || text2 == "miastko" || text2 == "miechów" || text2 == "mielec" || text2 == "milanówek" || text2 == "milicz" || text2 == "międzychód" || text2 == "międzyrzecz" || text2 == "mogilno" || text2 == "morąg" || text2 == "mosina" || text2 == "mońki" || text2 == "mrągowo" || text2 == "myszków" || text2 == "mysłowice" || text2 == "myślenice" || text2 == "myślibórz" || text2 == "mława" || text2 == "namysłów" || text2 == "nidzica" || text2 == "nisko" || text2 == "nowogard" || text2 == "oborniki" || text2 == "okonek" || text2 == "olecko" || text2 == "olesno" || text2 == "oleśnica" || text2 == "olkusz" || text2 == "olsztyn" || text2 == "opalenica" || text2 == "opoczno" || text2 == "opole" || text2 == "orneta" || text2 == "orzesze" || text2 == "ostrołęka" || text2 == "ostrzeszów" || text2 == "ostróda" || text2 == "ozimek" || text2 == "ozorków" || text2 == "oława" || text2 == "oświęcim" || text2 == "pabianice" || text2 == "pajęczno" || text2 == "parczew" || text2 == "pasłęk" || text2 == "piaseczno" || text2 == "pieszyce" || text2 == "pionki" || text2 == "pisz" || text2 == "piła" || text2 == "pińczów" || text2 == "pleszew" || text2 == "police" || text2 == "polkowice" || text2 == "poniatowa" || text2 == "poręba" || text2 == "poznań" || text2 == "połaniec" || text2 == "prudnik" || text2 == "przasnysz" || text2 == "przechlewo" || text2 == "przemyśl" || text2 == "przesławice" || text2 == "przeworsk" || text2 == "psary" || text2 == "pszczyna" || text2 == "pszów" || text2 == "puck" || text2 == "puławy" || text2 == "pułtusk" || text2 == "pyrzyce" || text2 == "pyskowice" || text2 == "płock" || text2 == "płońsk" || text2 == "rabka" || text2 == "racibórz" || text2 == "radlin" || text2 == "radom" || text2 == "radomsko" || text2 == "rawicz" || text2 == "reda" || text2 == "rogoźno" || text2 == "rumia" || text2 == "rydułtowy" || text2 == "ryki" || text2 == "rypin" || text2 == "rzeszów" || text2 == "rzeżuśnia" || text2 == "sandomierz" || text2 == "sanok" || text2 == "sicienko" || text2 == "siedlce" || text2 == "siemiatycze" || text2 == "sieradz" || text2 == "sieraków" || text2 == "sierpc" || text2 == "skawina" || text2 == "skierniewice" || text2 == "skoczów" || text2 == "skwierzyna" || text2 == "sochaczew" || text2 == "sokółka" || text2 == "sopot" || text2 == "sosnowiec" || text2 == "staszów" || text2 == "strzegom" || text2 == "strzelin" || text2 == "suchedniów" || text2 == "sulechów" || text2 == "sulejówek" || text2 == "sulęcin" || text2 == "suwałki" || text2 == "swarzędz" || text2 == "syców" || text2 == "szamotuły" || text2 == "szczecinek" || text2 == "szczytno" || text2 == "szprotawa" || text2 == "szubin" || text2 == "szydłowiec" || text2 == "sławno" || text2 == "słubice" || text2 == "słupca" || text2 == "słupsk" || text2 == "tarnobrzeg" || text2 == "tarnów" || text2 == "tczew" || text2 == "toruń" || text2 == "trzcianka" || text2 == "trzebiatów" || text2 == "trzebinia" || text2 == "trzebnica" || text2 == "tuchola" || text2 == "turek" || text2 == "ustka" || text2 == "ustroń" || text2 == "wadowice" || text2 == "warka" || text2 == "warszawa" || text2 == "wałbrzych" || text2 == "wałcz" || text2 == "wejherowo" || text2 == "wieleń" || text2 == "wieliczka" || text2 == "wielkanoc" || text2 == "wieluń" || text2 == "wisła" || text2 == "wolbrom" || text2 == "wolsztyn" || text2 == "wołomin" || text2 == "wołów" || text2 == "wrocław" || text2 == "września" || text2 == "wschowa" || text2 == "wyrzysk" || text2 == "wyszków" || text2 == "wąbrzeźno" || text2 == "wągrowiec" || text2 == "węgorzewo" || text2 == "węgrów" || text2 == "władysławowo" || text2 == "włocławek" || text2 == "włodawa" || text2 == "włoszczowa" || text2 == "zabrze" || text2 == "zakopane" || text2 == "zambrów" || text2 == "zamość" || text2 == "zawadzkie" || text2 == "zawiercie" || text2 == "zawonia" || text2 == "zdzieszowice" || text2 == "zgierz" || text2 == "zgorzelec" || text2 == "zielonka" || text2 == "ziębice" || text2 == "ząbki" || text2 == "złocieniec" || text2 == "złotoryja" || text2 == "złotów" || text2 == "łapy" || text2 == "łask" || text2 == "łańcut" || text2 == "łobez" || text2 == "łobżenica" || text2 == "łomianki" || text2 == "łomża" || text2 == "łowicz" || text2 == "łuczyna" || text2 == "łuków" || text2 == "łódź" || text2 == "łęczna" || text2 == "łęczyca" || text2 == "śrem" || text2 == "świdnica" || text2 == "świdwin" || text2 == "świebodzice" || text2 == "świecie" || text2 == "świnoujście" || text2 == "świętochłowice" || text2 == "żagań" || text2 == "żary" || text2 == "żnin" || text2 == "żory" || text2 == "żychlin" || text2 == "żyrardów" || text2 == "szczecin" || text2 == "nysa" || text2 == "będzin" || text2 == "rybnik" || text2 == "brzozów" || text2 == "żywiec" || text2 == "mikołów" || text2 == "małogoszcz" || text2 == "starachowice" || text2 == "łeba" || text2 == "zwoleń" || text2 == "pionki" || text2 == "chojnów" || text2 == "chocianów" || text2 == "szczyrk" || text2 == "pyzdry" || text2 == "przedbórz" || text2 == "brwinów" || text2 == "tychy")
-				{
-					// Only the first character is uppercased. For example, "gdańsk" becomes "G" +
-					// "dańsk" = "Gdańsk". Every name in the condition is non-empty, so
-					// Substring(0, 1) always has a character to take.
-					string text3 = text2.Substring(0, 1).ToUpper();
-					string newValue = text2.Substring(1, text2.Length - 1).ToLower();
-					Miasto = text3 + newValue;
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "aleksandrów kujawski")
-				{
-					Miasto = "Aleksandrów Kujawski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "aleksandrów łódzki")
-				{
-					Miasto = "Aleksandrów Łódzki";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "biała podlaska")
-				{
-					Miasto = "Biała Podlaska";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "bielsko-biała")
-				{
-					Miasto = "Bielsko-Biała";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "bieruń stary")
-				{
-					Miasto = "Bieruń Stary";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "boguszów-gorce")
-				{
-					Miasto = "Boguszów-Gorce";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "brzeg dolny")
-				{
-					Miasto = "Brzeg Dolny";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "busko-zdrój")
-				{
-					Miasto = "Busko-Zdrój";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "bystrzyca kłodzka")
-				{
-					Miasto = "Bystrzyca Kłodzka";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "czechowice-dziedzice")
-				{
-					Miasto = "Czechowice-Dziedzice";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "czersk pomorski")
-				{
-					Miasto = "Czersk Pomorski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "dobre miasto")
-				{
-					Miasto = "Dobre Miasto";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "dąbrowa górnicza")
-				{
-					Miasto = "Dąbrowa Górnicza";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "dąbrowa tarnowska")
-				{
-					Miasto = "Dąbrowa Tarnowska";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "golub-dobrzyń")
-				{
-					Miasto = "Golub-Dobrzyń";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "gorzów wielkopolski")
-				{
-					Miasto = "Gorzów Wielkopolski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "grodzisk mazowiecki")
-				{
-					Miasto = "Grodzisk Mazowiecki";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "grodzisk wielkopolski")
-				{
-					Miasto = "Grodzisk Wielkopolski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "góra kalwaria")
-				{
-					Miasto = "Góra Kalwaria";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "górowo iławeckie")
-				{
-					Miasto = "Górowo Iławeckie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "janów lubelski")
-				{
-					Miasto = "Janów Lubelski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "jastrzębie zdrój")
-				{
-					Miasto = "Jastrzębie Zdrój";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "jelenia góra")
-				{
-					Miasto = "Jelenia Góra";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "kamienna góra")
-				{
-					Miasto = "Kamienna Góra";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "kamień pomorski")
-				{
-					Miasto = "Kamień Pomorski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "konstancin-jeziorna")
-				{
-					Miasto = "Konstancin-Jeziorna";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "konstantynów łódzki")
-				{
-					Miasto = "Konstantynów Łódzki";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "kostrzyn nad odrą")
-				{
-					Miasto = "Kostrzyn nad Odrą";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "krosno odrzańskie")
-				{
-					Miasto = "Krosno Odrzańskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "kudowa-zdrój")
-				{
-					Miasto = "Kudowa-Zdrój";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "kędzierzyn-koźle")
-				{
-					Miasto = "Kędzierzyn-Koźle";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "lidzbark warmiński")
-				{
-					Miasto = "Lidzbark Warmiński";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "lwówek śląski")
-				{
-					Miasto = "Lwówek Śląski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "maków mazowiecki")
-				{
-					Miasto = "Maków Mazowiecki";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "międzyrzec podlaski")
-				{
-					Miasto = "Międzyrzec Podlaski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "mińsk mazowiecki")
-				{
-					Miasto = "Mińsk Mazowiecki";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "murowana goślina")
-				{
-					Miasto = "Murowana Goślina";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nakło nad notecią")
-				{
-					Miasto = "Nakło nad Notecią";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowe miasto lubawskie")
-				{
-					Miasto = "Nowe Miasto Lubawskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowy dwór gdański")
-				{
-					Miasto = "Nowy Dwór Gdański";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowy dwór mazowiecki")
-				{
-					Miasto = "Nowy Dwór Mazowiecki";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowa dęba")
-				{
-					Miasto = "Nowa Dęba";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowa ruda")
-				{
-					Miasto = "Nowa Ruda";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowa sól")
-				{
-					Miasto = "Nowa Sól";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowe tychy")
-				{
-					Miasto = "Nowe Tychy";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowy sącz")
-				{
-					Miasto = "Nowy Sącz";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowy targ")
-				{
-					Miasto = "Nowy Targ";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "nowy tomyśl")
-				{
-					Miasto = "Nowy Tomyśl";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "oborniki śląskie")
-				{
-					Miasto = "Oborniki Śląskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "opole lubelskie")
-				{
-					Miasto = "Opole Lubelskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "ostrowiec świętokrzyski")
-				{
-					Miasto = "Ostrowiec Świętokrzyski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "ostrów mazowiecka")
-				{
-					Miasto = "Ostrów Mazowiecka";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "ostrów wielkopolski")
-				{
-					Miasto = "Ostrów Wielkopolski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "ośno lubuskie")
-				{
-					Miasto = "Ośno Lubuskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "piekary śląskie")
-				{
-					Miasto = "Piekary Śląskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "piotrków trybunalski")
-				{
-					Miasto = "Piotrków Trybunalski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "połczyn-zdrój")
-				{
-					Miasto = "Połczyn-Zdrój";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "pruszcz gdański")
-				{
-					Miasto = "Pruszcz Gdański";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "radzionków nowy")
-				{
-					Miasto = "Radzionków Nowy";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "radzyń podlaski")
-				{
-					Miasto = "Radzyń Podlaski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "rawa mazowiecka")
-				{
-					Miasto = "Rawa Mazowiecka";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "ruda śląska")
-				{
-					Miasto = "Ruda Śląska";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "siemianowice śląskie")
-				{
-					Miasto = "Siemianowice Śląskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "skarżysko-kamienna")
-				{
-					Miasto = "Skarżysko-Kamienna";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "sokołów podlaski")
-				{
-					Miasto = "Sokołów Podlaski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "solec kujawski")
-				{
-					Miasto = "Solec Kujawski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "stalowa wola")
-				{
-					Miasto = "Stalowa Wola";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "stargard szczeciński")
-				{
-					Miasto = "Stargard Szczeciński";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "starogard gdański")
-				{
-					Miasto = "Starogard Gdański";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "stary sącz")
-				{
-					Miasto = "Stary Sącz";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "strzelce krajeńskie")
-				{
-					Miasto = "Strzelce Krajeńskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "strzelce opolskie")
-				{
-					Miasto = "Strzelce Opolskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "sucha beskidzka")
-				{
-					Miasto = "Sucha Beskidzka";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "sępólno krajeńskie")
-				{
-					Miasto = "Sępólno Krajeńskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "tarnowskie góry")
-				{
-					Miasto = "Tarnowskie Góry";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "tomaszów lubelski")
-				{
-					Miasto = "Tomaszów Lubelski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "tomaszów mazowiecki")
-				{
-					Miasto = "Tomaszów Mazowiecki";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "ustrzyki dolne")
-				{
-					Miasto = "Ustrzyki Dolne";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "wodzisław śląski")
-				{
-					Miasto = "Wodzisław Śląski";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "wysokie mazowieckie")
-				{
-					Miasto = "Wysokie Mazowieckie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "zduńska wola")
-				{
-					Miasto = "Zduńska Wola";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "zielona góra")
-				{
-					Miasto = "Zielona Góra";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "ząbkowice śląskie")
-				{
-					Miasto = "Ząbkowice Śląskie";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "środa wielkopolska")
-				{
-					Miasto = "Środa Wielkopolska";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "goczałkowice-zdrój")
-				{
-					Miasto = "Goczałkowice-Zdrój";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "bantry")
-				{
-					Miasto = "Bantry";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "cork")
-				{
-					Miasto = "Cork";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "skibbereen")
-				{
-					Miasto = "Skibbereen";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "zegrze południowe")
-				{
-					Miasto = "Zegrze Południowe";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "castelnuovo berardenga")
-				{
-					Miasto = "Castelnuovo Berardenga";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "karvina")
-				{
-					Miasto = "Karvina";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "ostrava")
-				{
-					Miasto = "Ostrava";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "havirov")
-				{
-					Miasto = "Havirov";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "cesky tesin")
-				{
-					Miasto = "Cesky Tesin";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "szklarska poręba")
-				{
-					Miasto = "Szklarska Poręba";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "hanower")
-				{
-					Miasto = "Hanower";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "rugby")
-				{
-					Miasto = "Rugby";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "bielefeld")
-				{
-					Miasto = "Bielefeld";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "münster")
-				{
-					Miasto = "Münster";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "payerbach")
-				{
-					Miasto = "Payerbach";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "rzym")
-				{
-					Miasto = "Rzym";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else if (text2 == "dublin")
-				{
-					Miasto = "Dublin";
-					label2.Text = "Miasto " + Miasto + " zostało zapisane";
-				}
-				else
-				{
-					// An unknown city leaves Miasto, the slot and the registry unchanged, and the
-					// dialog stays open.
-					MessageBox.Show("Brak miasta w bazie!", "Brak miasta!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-					label2.Text = "Brak miasta w bazie!";
-				}
+				text = textBox1.Text;
 			}
-			// The outcome of the lookup loop is read back from label2.Text. Any text other than
+			else if (labelKraj.Text == "IT")
+			{
+				text = textBoxIT.Text;
+			}
+			else if (labelKraj.Text == "IE")
+			{
+				text = textBoxIE.Text;
+			}
+			else if (labelKraj.Text == "CZ")
+			{
+				text = textBoxCZ.Text;
+			}
+			else if (labelKraj.Text == "DE")
+			{
+				text = textBoxDE.Text;
+			}
+			else if (labelKraj.Text == "AU")
+			{
+				text = textBoxAU.Text;
+			}
+			else if (labelKraj.Text == "GB")
+			{
+				text = textBoxGB.Text;
+			}
+			// text keeps its initial " " only when labelKraj holds a code not listed above.
+			if (text == " ")
+			{
+				label2.Text = "Podaj miasto!";
+				MessageBox.Show("Podaj miasto!", "Podaj miasto!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+			string text2 = text.ToLower();
+			// Input is lowercased before matching, so the check ignores case. The lookup is
+			// one shared list and does not depend on the chosen country: a Polish name typed
+			// into the IE box is accepted too. Single-word names live here because the code
+			// below capitalises only the first letter. Entries added to the autocomplete lists
+			// must also be added here or in a branch below, or they will be rejected.
+			if (text2 == "andrychów" || text2 == "augustów" || text2 == "barlinek" || text2 == "bartoszyce" || text2 == "belzec" || text2 == "bełchatów" || text2 == "białogard" || text2 == "białystok" || text2 == "bielawa" || text2 == "biskupiec" || text2 == "biłgoraj" || text2 == "bochnia" || text2 == "bogatynia" || text2 == "bolesławiec" || text2 == "braniewo" || text2 == "brodnica" || text2 == "brzeg" || text2 == "brzesko" || text2 == "brzeszcze" || text2 == "brzeziny" || text2 == "bydgoszcz" || text2 == "bytom" || text2 == "bytów" || text2 == "błonie" || text2 == "chełm" || text2 == "chełmek" || text2 == "chełmno" || text2 == "chełmża" || text2 == "chodzież" || text2 == "chojnice" || text2 == "chojnów" || text2 == "chorzów" || text2 == "choszczno" || text2 == "chrzanów" || text2 == "ciechanów" || text2 == "ciechocinek" || text2 == "cielętniki" || text2 == "cieszyn" || text2 == "cybinka" || text2 == "czarnków" || text2 == "czeladź" || text2 == "czempiń" || text2 == "czerwionka" || text2 == "częstochowa" || text2 == "człuchów" || text2 == "darłowo" || text2 == "drezdenko" || text2 == "działdowo" || text2 == "dzierżoniów" || text2 == "dębica" || text2 == "dęblin" || text2 == "dębno" || text2 == "elbląg" || text2 == "ełk" || text2 == "garwolin" || text2 == "gdańsk" || text2 == "gdynia" || text2 == "giżycko" || text2 == "gliwice" || text2 == "gniezno" || text2 == "goleniów" || text2 == "gorlice" || text2 == "gostyń" || text2 == "gołcza" || text2 == "gołdap" || text2 == "grajewo" || text2 == "grodków" || text2 == "grudziądz" || text2 == "gryfice" || text2 == "gryfino" || text2 == "grójec" || text2 == "gubin" || text2 == "góra" || text2 == "głogów" || text2 == "głowno" || text2 == "głubczyce" || text2 == "głuchołazy" || text2 == "hajnówka" || text2 == "hrubieszów" || text2 == "inowrocław" || text2 == "iława" || text2 == "janikowo" || text2 == "jarocin" || text2 == "jarosław" || text2 == "jastrowie" || text2 == "jasło" || text2 == "jawor" || text2 == "jaworzno" || text2 == "jelcz" || text2 == "józefów" || text2 == "jędrzejów" || text2 == "kalety" || text2 == "kalisz" || text2 == "karczew" || text2 == "kartuzy" || text2 == "katowice" || text2 == "kielce" || text2 == "kluczbork" || text2 == "knurów" || text2 == "kobyłka" || text2 == "kolno" || text2 == "koluszki" || text2 == "konin" || text2 == "koronowo" || text2 == "koszalin" || text2 == "kowary" || text2 == "kozienice" || text2 == "koło" || text2 == "kołobrzeg" || text2 == "końskie" || text2 == "kościan" || text2 == "kościerzyna" || text2 == "kożuchów" || text2 == "krajenka" || text2 == "kraków" || text2 == "krapkowice" || text2 == "krasnystaw" || text2 == "kraśnik" || text2 == "krosno" || text2 == "krotoszyn" || text2 == "kruszwica" || text2 == "krynica" || text2 == "krzeszowice" || text2 == "krępa" || text2 == "kutno" || text2 == "kwidzyn" || text2 == "kępno" || text2 == "kętrzyn" || text2 == "kęty" || text2 == "kłobuck" || text2 == "kłodzko" || text2 == "legionowo" || text2 == "legnica" || text2 == "leszno" || text2 == "leżajsk" || text2 == "libiąż" || text2 == "limanowa" || text2 == "lipno" || text2 == "lubaczów" || text2 == "lubartów" || text2 == "lubawa" || text2 == "lubań" || text2 == "lubin" || text2 == "lublin" || text2 == "lubliniec" || text2 == "luboń" || text2 == "lubsko" || text2 == "ludgierzowice" || text2 == "lębork" || text2 == "malbork" || text2 == "margonin" || text2 == "marki" || text2 == "miastko" || text2 == "miechów" || text2 == "mielec" || text2 == "milanówek" || text2 == "milicz" || text2 == "międzychód" || text2 == "międzyrzecz" || text2 == "mogilno" || text2 == "morąg" || text2 == "mosina" || text2 == "mońki" || text2 == "mrągowo" || text2 == "myszków" || text2 == "mysłowice" || text2 == "myślenice" || text2 == "myślibórz" || text2 == "mława" || text2 == "namysłów" || text2 == "nidzica" || text2 == "nisko" || text2 == "nowogard" || text2 == "oborniki" || text2 == "okonek" || text2 == "olecko" || text2 == "olesno" || text2 == "oleśnica" || text2 == "olkusz" || text2 == "olsztyn" || text2 == "opalenica" || text2 == "opoczno" || text2 == "opole" || text2 == "orneta" || text2 == "orzesze" || text2 == "ostrołęka" || text2 == "ostrzeszów" || text2 == "ostróda" || text2 == "ozimek" || text2 == "ozorków" || text2 == "oława" || text2 == "oświęcim" || text2 == "pabianice" || text2 == "pajęczno" || text2 == "parczew" || text2 == "pasłęk" || text2 == "piaseczno" || text2 == "pieszyce" || text2 == "pionki" || text2 == "pisz" || text2 == "piła" || text2 == "pińczów" || text2 == "pleszew" || text2 == "police" || text2 == "polkowice" || text2 == "poniatowa" || text2 == "poręba" || text2 == "poznań" || text2 == "połaniec" || text2 == "prudnik" || text2 == "przasnysz" || text2 == "przechlewo" || text2 == "przemyśl" || text2 == "przesławice" || text2 == "przeworsk" || text2 == "psary" || text2 == "pszczyna" || text2 == "pszów" || text2 == "puck" || text2 == "puławy" || text2 == "pułtusk" || text2 == "pyrzyce" || text2 == "pyskowice" || text2 == "płock" || text2 == "płońsk" || text2 == "rabka" || text2 == "racibórz" || text2 == "radlin" || text2 == "radom" || text2 == "radomsko" || text2 == "rawicz" || text2 == "reda" || text2 == "rogoźno" || text2 == "rumia" || text2 == "rydułtowy" || text2 == "ryki" || text2 == "rypin" || text2 == "rzeszów" || text2 == "rzeżuśnia" || text2 == "sandomierz" || text2 == "sanok" || text2 == "sicienko" || text2 == "siedlce" || text2 == "siemiatycze" || text2 == "sieradz" || text2 == "sieraków" || text2 == "sierpc" || text2 == "skawina" || text2 == "skierniewice" || text2 == "skoczów" || text2 == "skwierzyna" || text2 == "sochaczew" || text2 == "sokółka" || text2 == "sopot" || text2 == "sosnowiec" || text2 == "staszów" || text2 == "strzegom" || text2 == "strzelin" || text2 == "suchedniów" || text2 == "sulechów" || text2 == "sulejówek" || text2 == "sulęcin" || text2 == "suwałki" || text2 == "swarzędz" || text2 == "syców" || text2 == "szamotuły" || text2 == "szczecinek" || text2 == "szczytno" || text2 == "szprotawa" || text2 == "szubin" || text2 == "szydłowiec" || text2 == "sławno" || text2 == "słubice" || text2 == "słupca" || text2 == "słupsk" || text2 == "tarnobrzeg" || text2 == "tarnów" || text2 == "tczew" || text2 == "toruń" || text2 == "trzcianka" || text2 == "trzebiatów" || text2 == "trzebinia" || text2 == "trzebnica" || text2 == "tuchola" || text2 == "turek" || text2 == "ustka" || text2 == "ustroń" || text2 == "wadowice" || text2 == "warka" || text2 == "warszawa" || text2 == "wałbrzych" || text2 == "wałcz" || text2 == "wejherowo" || text2 == "wieleń" || text2 == "wieliczka" || text2 == "wielkanoc" || text2 == "wieluń" || text2 == "wisła" || text2 == "wolbrom" || text2 == "wolsztyn" || text2 == "wołomin" || text2 == "wołów" || text2 == "wrocław" || text2 == "września" || text2 == "wschowa" || text2 == "wyrzysk" || text2 == "wyszków" || text2 == "wąbrzeźno" || text2 == "wągrowiec" || text2 == "węgorzewo" || text2 == "węgrów" || text2 == "władysławowo" || text2 == "włocławek" || text2 == "włodawa" || text2 == "włoszczowa" || text2 == "zabrze" || text2 == "zakopane" || text2 == "zambrów" || text2 == "zamość" || text2 == "zawadzkie" || text2 == "zawiercie" || text2 == "zawonia" || text2 == "zdzieszowice" || text2 == "zgierz" || text2 == "zgorzelec" || text2 == "zielonka" || text2 == "ziębice" || text2 == "ząbki" || text2 == "złocieniec" || text2 == "złotoryja" || text2 == "złotów" || text2 == "łapy" || text2 == "łask" || text2 == "łańcut" || text2 == "łobez" || text2 == "łobżenica" || text2 == "łomianki" || text2 == "łomża" || text2 == "łowicz" || text2 == "łuczyna" || text2 == "łuków" || text2 == "łódź" || text2 == "łęczna" || text2 == "łęczyca" || text2 == "śrem" || text2 == "świdnica" || text2 == "świdwin" || text2 == "świebodzice" || text2 == "świecie" || text2 == "świnoujście" || text2 == "świętochłowice" || text2 == "żagań" || text2 == "żary" || text2 == "żnin" || text2 == "żory" || text2 == "żychlin" || text2 == "żyrardów" || text2 == "szczecin" || text2 == "nysa" || text2 == "będzin" || text2 == "rybnik" || text2 == "brzozów" || text2 == "żywiec" || text2 == "mikołów" || text2 == "małogoszcz" || text2 == "starachowice" || text2 == "łeba" || text2 == "zwoleń" || text2 == "pionki" || text2 == "chojnów" || text2 == "chocianów" || text2 == "szczyrk" || text2 == "pyzdry" || text2 == "przedbórz" || text2 == "brwinów" || text2 == "tychy")
+			{
+				// Only the first character is uppercased. For example, "gdańsk" becomes "G" +
+				// "dańsk" = "Gdańsk". Every name in the condition is non-empty, so
+				// Substring(0, 1) always has a character to take.
+				string text3 = text2.Substring(0, 1).ToUpper();
+				string newValue = text2.Substring(1, text2.Length - 1).ToLower();
+				Miasto = text3 + newValue;
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "aleksandrów kujawski")
+			{
+				Miasto = "Aleksandrów Kujawski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "aleksandrów łódzki")
+			{
+				Miasto = "Aleksandrów Łódzki";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "biała podlaska")
+			{
+				Miasto = "Biała Podlaska";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "bielsko-biała")
+			{
+				Miasto = "Bielsko-Biała";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "bieruń stary")
+			{
+				Miasto = "Bieruń Stary";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "boguszów-gorce")
+			{
+				Miasto = "Boguszów-Gorce";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "brzeg dolny")
+			{
+				Miasto = "Brzeg Dolny";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "busko-zdrój")
+			{
+				Miasto = "Busko-Zdrój";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "bystrzyca kłodzka")
+			{
+				Miasto = "Bystrzyca Kłodzka";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "czechowice-dziedzice")
+			{
+				Miasto = "Czechowice-Dziedzice";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "czersk pomorski")
+			{
+				Miasto = "Czersk Pomorski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "dobre miasto")
+			{
+				Miasto = "Dobre Miasto";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "dąbrowa górnicza")
+			{
+				Miasto = "Dąbrowa Górnicza";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "dąbrowa tarnowska")
+			{
+				Miasto = "Dąbrowa Tarnowska";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "golub-dobrzyń")
+			{
+				Miasto = "Golub-Dobrzyń";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "gorzów wielkopolski")
+			{
+				Miasto = "Gorzów Wielkopolski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "grodzisk mazowiecki")
+			{
+				Miasto = "Grodzisk Mazowiecki";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "grodzisk wielkopolski")
+			{
+				Miasto = "Grodzisk Wielkopolski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "góra kalwaria")
+			{
+				Miasto = "Góra Kalwaria";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "górowo iławeckie")
+			{
+				Miasto = "Górowo Iławeckie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "janów lubelski")
+			{
+				Miasto = "Janów Lubelski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "jastrzębie zdrój")
+			{
+				Miasto = "Jastrzębie Zdrój";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "jelenia góra")
+			{
+				Miasto = "Jelenia Góra";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "kamienna góra")
+			{
+				Miasto = "Kamienna Góra";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "kamień pomorski")
+			{
+				Miasto = "Kamień Pomorski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "konstancin-jeziorna")
+			{
+				Miasto = "Konstancin-Jeziorna";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "konstantynów łódzki")
+			{
+				Miasto = "Konstantynów Łódzki";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "kostrzyn nad odrą")
+			{
+				Miasto = "Kostrzyn nad Odrą";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "krosno odrzańskie")
+			{
+				Miasto = "Krosno Odrzańskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "kudowa-zdrój")
+			{
+				Miasto = "Kudowa-Zdrój";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "kędzierzyn-koźle")
+			{
+				Miasto = "Kędzierzyn-Koźle";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "lidzbark warmiński")
+			{
+				Miasto = "Lidzbark Warmiński";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "lwówek śląski")
+			{
+				Miasto = "Lwówek Śląski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "maków mazowiecki")
+			{
+				Miasto = "Maków Mazowiecki";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "międzyrzec podlaski")
+			{
+				Miasto = "Międzyrzec Podlaski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "mińsk mazowiecki")
+			{
+				Miasto = "Mińsk Mazowiecki";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "murowana goślina")
+			{
+				Miasto = "Murowana Goślina";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nakło nad notecią")
+			{
+				Miasto = "Nakło nad Notecią";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowe miasto lubawskie")
+			{
+				Miasto = "Nowe Miasto Lubawskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowy dwór gdański")
+			{
+				Miasto = "Nowy Dwór Gdański";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowy dwór mazowiecki")
+			{
+				Miasto = "Nowy Dwór Mazowiecki";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowa dęba")
+			{
+				Miasto = "Nowa Dęba";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowa ruda")
+			{
+				Miasto = "Nowa Ruda";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowa sól")
+			{
+				Miasto = "Nowa Sól";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowe tychy")
+			{
+				Miasto = "Nowe Tychy";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowy sącz")
+			{
+				Miasto = "Nowy Sącz";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowy targ")
+			{
+				Miasto = "Nowy Targ";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "nowy tomyśl")
+			{
+				Miasto = "Nowy Tomyśl";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "oborniki śląskie")
+			{
+				Miasto = "Oborniki Śląskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "opole lubelskie")
+			{
+				Miasto = "Opole Lubelskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "ostrowiec świętokrzyski")
+			{
+				Miasto = "Ostrowiec Świętokrzyski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "ostrów mazowiecka")
+			{
+				Miasto = "Ostrów Mazowiecka";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "ostrów wielkopolski")
+			{
+				Miasto = "Ostrów Wielkopolski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "ośno lubuskie")
+			{
+				Miasto = "Ośno Lubuskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "piekary śląskie")
+			{
+				Miasto = "Piekary Śląskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "piotrków trybunalski")
+			{
+				Miasto = "Piotrków Trybunalski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "połczyn-zdrój")
+			{
+				Miasto = "Połczyn-Zdrój";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "pruszcz gdański")
+			{
+				Miasto = "Pruszcz Gdański";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "radzionków nowy")
+			{
+				Miasto = "Radzionków Nowy";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "radzyń podlaski")
+			{
+				Miasto = "Radzyń Podlaski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "rawa mazowiecka")
+			{
+				Miasto = "Rawa Mazowiecka";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "ruda śląska")
+			{
+				Miasto = "Ruda Śląska";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "siemianowice śląskie")
+			{
+				Miasto = "Siemianowice Śląskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "skarżysko-kamienna")
+			{
+				Miasto = "Skarżysko-Kamienna";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "sokołów podlaski")
+			{
+				Miasto = "Sokołów Podlaski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "solec kujawski")
+			{
+				Miasto = "Solec Kujawski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "stalowa wola")
+			{
+				Miasto = "Stalowa Wola";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "stargard szczeciński")
+			{
+				Miasto = "Stargard Szczeciński";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "starogard gdański")
+			{
+				Miasto = "Starogard Gdański";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "stary sącz")
+			{
+				Miasto = "Stary Sącz";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "strzelce krajeńskie")
+			{
+				Miasto = "Strzelce Krajeńskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "strzelce opolskie")
+			{
+				Miasto = "Strzelce Opolskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "sucha beskidzka")
+			{
+				Miasto = "Sucha Beskidzka";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "sępólno krajeńskie")
+			{
+				Miasto = "Sępólno Krajeńskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "tarnowskie góry")
+			{
+				Miasto = "Tarnowskie Góry";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "tomaszów lubelski")
+			{
+				Miasto = "Tomaszów Lubelski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "tomaszów mazowiecki")
+			{
+				Miasto = "Tomaszów Mazowiecki";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "ustrzyki dolne")
+			{
+				Miasto = "Ustrzyki Dolne";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "wodzisław śląski")
+			{
+				Miasto = "Wodzisław Śląski";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "wysokie mazowieckie")
+			{
+				Miasto = "Wysokie Mazowieckie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "zduńska wola")
+			{
+				Miasto = "Zduńska Wola";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "zielona góra")
+			{
+				Miasto = "Zielona Góra";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "ząbkowice śląskie")
+			{
+				Miasto = "Ząbkowice Śląskie";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "środa wielkopolska")
+			{
+				Miasto = "Środa Wielkopolska";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "goczałkowice-zdrój")
+			{
+				Miasto = "Goczałkowice-Zdrój";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "bantry")
+			{
+				Miasto = "Bantry";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "cork")
+			{
+				Miasto = "Cork";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "skibbereen")
+			{
+				Miasto = "Skibbereen";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "zegrze południowe")
+			{
+				Miasto = "Zegrze Południowe";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "castelnuovo berardenga")
+			{
+				Miasto = "Castelnuovo Berardenga";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "karvina")
+			{
+				Miasto = "Karvina";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "ostrava")
+			{
+				Miasto = "Ostrava";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "havirov")
+			{
+				Miasto = "Havirov";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "cesky tesin")
+			{
+				Miasto = "Cesky Tesin";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "szklarska poręba")
+			{
+				Miasto = "Szklarska Poręba";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "hanower")
+			{
+				Miasto = "Hanower";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "rugby")
+			{
+				Miasto = "Rugby";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "bielefeld")
+			{
+				Miasto = "Bielefeld";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "münster")
+			{
+				Miasto = "Münster";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "payerbach")
+			{
+				Miasto = "Payerbach";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "rzym")
+			{
+				Miasto = "Rzym";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else if (text2 == "dublin")
+			{
+				Miasto = "Dublin";
+				label2.Text = "Miasto " + Miasto + " zostało zapisane";
+			}
+			else
+			{
+				// An unknown city leaves Miasto, the slot and the registry unchanged, and the
+				// dialog stays open.
+				MessageBox.Show("Brak miasta w bazie!", "Brak miasta!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				label2.Text = "Brak miasta w bazie!";
+			}
+			// The outcome of the lookup is read back from label2.Text. Any text other than
 			// the three status strings means a city was accepted. Changing those strings, or the
 			// success message, changes which path saves. An empty text box gives "" rather than "
 			// ", so it is handled as an unknown city, not as a missing one.
