@@ -15,7 +15,7 @@ namespace MWeather.Tests
         {
             Okno.CzystyRejestr();
             var forma = Okno.Otworz();
-            // The advert (not this job) would open a modal window 1.5 s after the start.
+            // The advert (tested on its own) would open a modal window 1.5 s after the start.
             Okno.Pole<Timer>(forma, "timerReklama").Enabled = false;
             Form1.Miasta.miasto = miasto;
             Form1.Dane.sunrise = "7:30";

@@ -617,7 +617,7 @@ namespace WindowsFormsApplication2
             int temperatura = Convert.ToInt32(Wyniki.temperatura);
 
             // Night is before sunrise or after sunset, compared as times of today as in
-            // Obseracja3.
+            // PokazObserwacje.
             DateTime wschod = Convert.ToDateTime(Dane.sunrise);
             DateTime zachod = Convert.ToDateTime(Dane.sunset);
             bool noc = DateTime.Now < wschod || DateTime.Now > zachod;

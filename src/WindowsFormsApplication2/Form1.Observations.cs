@@ -13,7 +13,7 @@ namespace WindowsFormsApplication2
     public partial class Form1 : Form
     {       
         /// <summary>
-        /// Same steps as Obseracja3, reading Form1.Obserwacja1.
+        /// Shows the first (oldest) report in the shared report controls.
         /// </summary>
         public void Obseracja1(object sender, EventArgs e)
         {
@@ -21,7 +21,7 @@ namespace WindowsFormsApplication2
         }
 
         /// <summary>
-        /// Same steps as Obseracja3, reading Form1.Obserwacja2.
+        /// Shows the second report in the shared report controls.
         /// </summary>
         public void Obseracja2(object sender, EventArgs e)
         {
@@ -282,7 +282,7 @@ namespace WindowsFormsApplication2
 
 
         /// <summary>
-        /// Same steps as Obseracja3, reading Form1.Obserwacja4.
+        /// Shows the fourth report in the shared report controls.
         /// </summary>
         public void Obseracja4(object sender, EventArgs e)
         {
@@ -290,7 +290,7 @@ namespace WindowsFormsApplication2
         }
 
         /// <summary>
-        /// Same steps as Obseracja3, reading Form1.Obserwacja5. This is the last page, since
+        /// Shows the fifth report in the shared report controls. This is the last page, since
         /// numermax goes no higher than 5.
         /// </summary>
         public void Obseracja5(object sender, EventArgs e)

@@ -210,7 +210,7 @@ namespace WindowsFormsApplication2
                     // Like the check above, this reads a comma or a dot as the decimal point, in
                     // any culture.
                     wysokosci = Convert.ToDouble(Wyniki.cisnienie.Replace(',', '.'), CultureInfo.InvariantCulture) - wysokosci;
-                    // Continuing the example, 966.288 rounds to 966.3.
+                    // For example, 966.288 rounds to 966.3.
                     wysokosci = Math.Round(wysokosci, 1); // math.round to funkcja matmatyczna zaokrąglająca do pierwszego miejsca po przecinku
                     // Convert.ToString follows the current culture. The next step switches a
                     // decimal comma back to a dot so the label always shows a dot.

@@ -267,8 +267,8 @@ namespace WindowsFormsApplication2
 					}
 				}
 				// The tray menu item is relabelled while the form is minimised, so the same item
-				// restores the window. Line 256 switches it back to hide when the window is in the
-				// normal state.
+				// restores the window. The branch below switches it back to hide when the window is
+				// in the normal state.
 				this.toolStripMenuItem1.Text = "Przywróć";
 				// Hide removes the window from the taskbar, so it runs only when a tray icon is
 				// shown to bring the form back.
