@@ -17,7 +17,7 @@ namespace WindowsFormsApplication2
 			this.menuStrip1.Visible = false;
 			this.labelLadowanie.Visible = true;
 			this.labelLadowanie.Text = "Trwa wczytywanie ustawień...";
-			base.BackgroundImage = Resources.start;
+			this.BackgroundImage = Resources.start;
 			RegistryKey registryKey = Registry.CurrentUser.OpenSubKey("Software\\MWeather");
 			if (registryKey != null)
 			{
@@ -73,8 +73,8 @@ namespace WindowsFormsApplication2
 				// unsigned it keeps counting up to about 49.7 days.
 				if ((uint)Environment.TickCount < 400000u)
 				{
-					base.ShowInTaskbar = false;
-					base.WindowState = FormWindowState.Minimized;
+					this.ShowInTaskbar = false;
+					this.WindowState = FormWindowState.Minimized;
 					// The resize handler is called directly because changing WindowState inside
 					// Load does not by itself run the tray-hiding logic that handler holds.
 					this.Form1_Resize(sender, e);
@@ -84,8 +84,8 @@ namespace WindowsFormsApplication2
 			{
 				if (Form1.Ustawienia.Start == "Zawsze")
 				{
-					base.ShowInTaskbar = false;
-					base.WindowState = FormWindowState.Minimized;
+					this.ShowInTaskbar = false;
+					this.WindowState = FormWindowState.Minimized;
 					this.Form1_Resize(sender, e);
 				}
 			}
@@ -446,7 +446,7 @@ namespace WindowsFormsApplication2
 						// The error background replaces the start image so the offline state is
 						// obvious. The city menu is disabled because no forecast data can be
 						// loaded.
-						base.BackgroundImage = Resources.blad;
+						this.BackgroundImage = Resources.blad;
 						this.labSr.Visible = false;
 						this.pictureSr.Visible = false;
 						this.labNajN.Visible = false;
@@ -601,7 +601,7 @@ namespace WindowsFormsApplication2
 					soundPlayer2.Stream = Resources.witaj;
 					soundPlayer2.Play();
 				}
-				base.BackgroundImage = Resources.start;
+				this.BackgroundImage = Resources.start;
 				RegistryKey registryKey8 = Registry.CurrentUser;
 				// "Software" is opened writable so MWeather can be created under it. Every write
 				// below opens MWeather again, so the key must exist before these writes run.

@@ -17,19 +17,19 @@ namespace WindowsFormsApplication2
         {
             if (e.Button == MouseButtons.Left)
             {
-                if (base.WindowState == FormWindowState.Normal)
+                if (this.WindowState == FormWindowState.Normal)
                 {
-                    base.WindowState = FormWindowState.Minimized;
+                    this.WindowState = FormWindowState.Minimized;
                     // The first menu item's text always names the action that is available next:
                     // "Przywróć" while minimized and "Ukryj" while shown.
                     this.toolStripMenuItem1.Text = "Przywróć";
                 }
-                else if (base.WindowState == FormWindowState.Minimized)
+                else if (this.WindowState == FormWindowState.Minimized)
                 {
                     // Show comes before resetting WindowState so that a window that was hidden as
                     // well as minimized becomes visible again.
-                    base.Show();
-                    base.WindowState = FormWindowState.Normal;
+                    this.Show();
+                    this.WindowState = FormWindowState.Normal;
                     this.toolStripMenuItem1.Text = "Ukryj";
                     // Ustawienia.ikony decides which of the two tray icons stay visible once the
                     // window is back: "wn" and "wnt" keep notifyIcon1, "tn" and "wtn" keep
@@ -94,7 +94,7 @@ namespace WindowsFormsApplication2
         private void zmieńMiastoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Miasta.klik = Miasta.wybor;
-            base.Enabled = false;
+            this.Enabled = false;
             Form2 form = new Form2(this);
             form.Show();
         }
@@ -104,7 +104,7 @@ namespace WindowsFormsApplication2
         /// </summary>
         private void notifyIcon1_MouseDown(object sender, MouseEventArgs e)
         {
-            if (base.WindowState == FormWindowState.Minimized)
+            if (this.WindowState == FormWindowState.Minimized)
             {
                 this.toolStripMenuItem1.Text = "Przywróć";
             }
@@ -168,7 +168,7 @@ namespace WindowsFormsApplication2
             if ((e.CloseReason == CloseReason.UserClosing) && (Ustawienia.minimalizuj == "Tak"))
             {
                 e.Cancel = true;
-                base.WindowState = FormWindowState.Minimized;
+                this.WindowState = FormWindowState.Minimized;
             }
             // This block runs only for "Nie", so with "Tak" a real close (for example at Windows
             // shutdown) writes nothing to the registry, not even the offline status. A value other
@@ -324,7 +324,7 @@ namespace WindowsFormsApplication2
                 Miasta.klik = 4;
                 // The main form is disabled while Form2 is open. Form2 receives this form so that
                 // it can enable it again, since Show does not block.
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -371,7 +371,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 1;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -386,7 +386,7 @@ namespace WindowsFormsApplication2
             if (this.miasto5ToolStripMenuItem.Text == "5. Przypisz")
             {
                 Miasta.klik = 5;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -422,7 +422,7 @@ namespace WindowsFormsApplication2
             if (this.miasto6ToolStripMenuItem.Text == "6. Przypisz")
             {
                 Miasta.klik = 6;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -458,7 +458,7 @@ namespace WindowsFormsApplication2
             if (this.miasto7ToolStripMenuItem.Text == "7. Przypisz")
             {
                 Miasta.klik = 7;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -494,7 +494,7 @@ namespace WindowsFormsApplication2
             if (this.miasto8ToolStripMenuItem.Text == "8. Przypisz")
             {
                 Miasta.klik = 8;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -530,7 +530,7 @@ namespace WindowsFormsApplication2
             if (this.miasto9ToolStripMenuItem.Text == "9. Przypisz")
             {
                 Miasta.klik = 9;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -567,7 +567,7 @@ namespace WindowsFormsApplication2
             if (this.miasto10ToolStripMenuItem.Text == "10. Przypisz")
             {
                 Miasta.klik = 10;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -600,7 +600,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 2;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -611,7 +611,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 3;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -626,7 +626,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 4;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -637,7 +637,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 5;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -648,7 +648,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 6;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -659,7 +659,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 7;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -670,7 +670,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 8;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -681,7 +681,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 9;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }
@@ -692,7 +692,7 @@ namespace WindowsFormsApplication2
             if (e.Button == MouseButtons.Right)
             {
                 Miasta.klik = 10;
-                base.Enabled = false;
+                this.Enabled = false;
                 Form2 form = new Form2(this);
                 form.Show();
             }

@@ -155,7 +155,7 @@ namespace WindowsFormsApplication2
 
 		private void Form1_Resize(object sender, EventArgs e)
 		{
-			if (FormWindowState.Minimized == base.WindowState)
+			if (FormWindowState.Minimized == this.WindowState)
 			{
 				// Tray icons are set up only when button3 is hidden, the city label is not empty
 				// and the weather menu item is enabled. Otherwise no icon is made visible here, and
@@ -274,12 +274,12 @@ namespace WindowsFormsApplication2
 				// shown to bring the form back.
 				if (this.notifyIcon1.Visible || this.notifyIcon2.Visible)
 				{
-					base.Hide();
+					this.Hide();
 				}
 				return;
 			}
 			// When the window is maximised, the menu text is left as it was.
-			if (base.WindowState == FormWindowState.Normal)
+			if (this.WindowState == FormWindowState.Normal)
 			{
 				this.toolStripMenuItem1.Text = "Ukryj";
 			}
